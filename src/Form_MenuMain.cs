@@ -42,6 +42,11 @@ namespace HL_FristAidPlatform_SYS
         /// </summary>
         public void ExportEvents(bool singlePage)
         {
+            int page = curPage, size = pageSize;
+            // 导出全部页时，按当前筛选条件一次查询全部记录，导出后回到原来的页
+            if (!singlePage) MyPagerEvents(1, Math.Max(totalNumber, 1));
+            PublicClass.ExportToExcel(grv_Menu, this.Text);
+            if (!singlePage) MyPagerEvents(page, size);
         }
         /// <summary>
         /// 刷新列表
@@ -99,12 +104,12 @@ namespace HL_FristAidPlatform_SYS
 
         private void userControlForPage_exportEvents(bool singlePage)
         {
-            userControlForPage.exportEvents += new UserControlForPage.ExportEvents(ExportEvents);
+            ExportEvents(singlePage);
         }
 
         private void userControlForPage_myPagerEvents(int curPage, int pageSize)
         {
-            userControlForPage.myPagerEvents += new UserControlForPage.MyPagerEvents(MyPagerEvents);
+            MyPagerEvents(curPage, pageSize);
         }
         public Form_MenuMain()
         {

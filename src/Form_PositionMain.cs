@@ -44,10 +44,15 @@ namespace HL_FristAidPlatform_SYS
         #region 导出
 
         /// <summary>
-        /// Export requests from the pager end here.
+        /// 导出（singlePage：仅导出当前页）
         /// </summary>
         public void ExportEvents(bool singlePage)
         {
+            int page = curPage, size = pageSize;
+            // 导出全部页时，按当前筛选条件一次查询全部记录，导出后回到原来的页
+            if (!singlePage) MyPagerEvents(1, Math.Max(totalNumber, 1));
+            PublicClass.ExportToExcel(grv_Position, this.Text);
+            if (!singlePage) MyPagerEvents(page, size);
         }
 
         #endregion
@@ -347,11 +352,11 @@ namespace HL_FristAidPlatform_SYS
                 DataTable dt = DBHelpClass.Get(url);
 
                 // The lookup is filled from columns 0 and 3 of the hospital list. The first
-                // hospital's GUID is then preselected.
+                // hospital's ID, the lookup's value, is then preselected.
                 PublicClass.SetLookUpList(ref LUEdit_Hospital, dt, 0, 3, true, "请选择");
                 if (dt != null && dt.Rows.Count > 0)
                 {
-                    LUEdit_Hospital.EditValue = PublicClass.ToString(dt.Rows[0]["GUID"], "-1");
+                    LUEdit_Hospital.EditValue = PublicClass.ToString(dt.Rows[0][0], "-1");
                 }
             }
             catch (Exception ex)

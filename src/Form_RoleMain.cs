@@ -522,11 +522,6 @@ namespace HL_FristAidPlatform_SYS
         // 获取当前选中树主键ID
         private void GetCheckedKeyID(TreeList treeList, TreeListNode parentNode, string columnFiled, ref List<string> lstCheckedKeyID)
         {
-            // A root menu with no children is never collected: this early return skips both its
-            // own key and any check on it. Only nodes reached as children, or parents that have
-            // children, end up in the list.
-            if (parentNode.Nodes.Count == 0)
-                return;
             // Indeterminate counts as granted, so a parent with only some children checked is
             // still saved, which lets the role reach the parent menu that leads to its checked
             // children.
@@ -544,22 +539,9 @@ namespace HL_FristAidPlatform_SYS
                     }
                 }
             }
+            // Each child is collected by the recursion, so every node is visited once.
             foreach (TreeListNode node in parentNode.Nodes)
             {
-                if (node.CheckState != CheckState.Unchecked)
-                {
-                    DataRowView row = treeList.GetDataRecordByNode(node) as DataRowView;
-                    if (row != null)
-                    {
-                        string userName = (string)row[columnFiled];
-                        // Unlike the parent branch above, this add has no Contains check. A node
-                        // with children is added here as a child and again when the recursion
-                        // visits it as a parent, so FindOrigin can return the same menu ID twice
-                        // and one mapping is saved per copy.
-                        lstCheckedKeyID.Add(userName);
-                    }
-                }
-
                 GetCheckedKeyID(treeList, node, columnFiled, ref lstCheckedKeyID);
             }
         }

@@ -566,17 +566,17 @@ namespace HL_FristAidPlatform_SYS
                     {
                         for (int i = 0; i < Cur_UserHospitalDT.Rows.Count; i++)
                         {
-                            apiUrl = string.Format($"api/admin/T_SYS_UserHospital/Update");
-                            item.GUID = Cur_UserHospitalDT.Rows[i]["GUID"].ToString();
-                            item.HospitalGUID = Cur_UserHospitalDT.Rows[i]["HospitalGUID"].ToString();
+                            //已属于该院区
+                            if (Cur_UserHospitalDT.Rows[i]["HospitalGUID"].ToString() == hospitalGUID)
+                            {
+                                return true;
+                            }
                         }
                     }
-                    else
-                    {
-                        apiUrl = string.Format("api/admin/T_SYS_UserHospital");
-                        item.GUID = Guid.NewGuid().ToString();
-                        item.HospitalGUID = hospitalGUID;
-                    }
+
+                    apiUrl = string.Format("api/admin/T_SYS_UserHospital");
+                    item.GUID = Guid.NewGuid().ToString();
+                    item.HospitalGUID = hospitalGUID;
 
                     item.UserID = userID;
                     item.CreatorID = Information.User.ID;

@@ -644,7 +644,11 @@ namespace HL_FristAidPlatform_SYS
         /// <param name="singlePage"></param>
         public void ExportEvents(bool singlePage)
         {
-
+            int page = curPage, size = pageSize;
+            // 导出全部页时，按当前筛选条件一次查询全部记录，导出后回到原来的页
+            if (!singlePage) MyPagerEvents(1, Math.Max(totalNumber, 1));
+            PublicClass.ExportToExcel(grv_User, this.Text);
+            if (!singlePage) MyPagerEvents(page, size);
         }
 
         private void userControlForPage_exportEvents(bool singlePage)

@@ -1,0 +1,53 @@
+using DevExpress.XtraEditors;
+using HL_FristAidPlatform_Public;
+using System;
+using System.Windows.Forms;
+
+namespace HL_FristAidPlatform_SYS
+{
+    /// <summary>
+    /// 选择角色
+    /// </summary>
+    public partial class Form_RoleSelect : XtraForm
+    {
+        /// <summary>
+        /// 选中的角色ID
+        /// </summary>
+        public string RoleIDs = string.Empty;
+
+        public Form_RoleSelect(long userID)
+        {
+            InitializeComponent();
+        }
+
+        private void Form_RoleSelect_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                grid_Role.DataSource = DBHelpClass.Get("api/admin/T_SYS_Role?keyWord=&deleteFlag=0");
+            }
+            catch (Exception ex)
+            {
+                PublicClass.WriteErrorLog(this.Text, "绑定角色：\r\n" + ex);
+            }
+        }
+
+        private void btn_OK_Click(object sender, EventArgs e)
+        {
+            if (grv_Role.DataRowCount == 0 || grv_Role.GetSelectedRows().Length == 0)
+            {
+                XtraMessageBox.Show("请选择角色！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            RoleIDs = PublicClass.ToString(grv_Role.GetRowCellValue(grv_Role.GetSelectedRows()[0], "ID"), "");
+            this.DialogResult = DialogResult.OK;
+            this.Close();
+        }
+
+        private void btn_Cancel_Click(object sender, EventArgs e)
+        {
+            this.DialogResult = DialogResult.Cancel;
+            this.Close();
+        }
+    }
+}
