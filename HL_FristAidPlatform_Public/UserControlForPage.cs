@@ -41,11 +41,11 @@ namespace HL_FristAidPlatform_Public
 
         public UserControlForPage()
         {
-            btn_First = AddButton("首页", 70, (s, e) => GoPage(1));
-            btn_Previous = AddButton("上一页", 70, (s, e) => GoPage(curPage - 1));
-            btn_Next = AddButton("下一页", 70, (s, e) => GoPage(curPage + 1));
-            btn_Last = AddButton("尾页", 70, (s, e) => GoPage(pageCount));
-            lbl_PageInfo = new LabelControl { AutoSize = false, Size = new Size(200, 20), TextAlign = ContentAlignment.MiddleCenter };
+            btn_First = AddButton("首页", 60, (s, e) => GoPage(1));
+            btn_Previous = AddButton("上一页", 60, (s, e) => GoPage(curPage - 1));
+            btn_Next = AddButton("下一页", 60, (s, e) => GoPage(curPage + 1));
+            btn_Last = AddButton("尾页", 60, (s, e) => GoPage(pageCount));
+            lbl_PageInfo = new LabelControl { AutoSize = false, Size = new Size(150, 20), TextAlign = ContentAlignment.MiddleCenter };
             AddControl(lbl_PageInfo);
             lbl_PageSize = new LabelControl { AutoSize = false, Size = new Size(40, 20), Text = "每页：", TextAlign = ContentAlignment.MiddleRight };
             AddControl(lbl_PageSize);
@@ -53,8 +53,8 @@ namespace HL_FristAidPlatform_Public
             cmb_PageSize.Properties.Items.AddRange(new object[] { "20", "50", "100", "200", "500" });
             cmb_PageSize.SelectedIndexChanged += cmb_PageSize_SelectedIndexChanged;
             AddControl(cmb_PageSize);
-            btn_ExportCurrent = AddButton("导出当前页", 90, (s, e) => exportEvents?.Invoke(true));
-            btn_ExportAll = AddButton("导出全部", 90, (s, e) => exportEvents?.Invoke(false));
+            btn_ExportCurrent = AddButton("导出当前页", 80, (s, e) => exportEvents?.Invoke(true));
+            btn_ExportAll = AddButton("导出全部", 80, (s, e) => exportEvents?.Invoke(false));
             Size = new Size(808, 33);
             RefreshPager(pageSize, 0, 1);
         }
