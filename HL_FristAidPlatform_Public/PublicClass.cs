@@ -87,7 +87,7 @@ namespace HL_FristAidPlatform_Public
         /// </summary>
         /// <param name="container">容器</param>
         /// <param name="readOnly">是否只读</param>
-        /// <param name="clear">是否清空</param>
+        /// <param name="clear">是否清空（下拉列表保留所选项）</param>
         public static void EnabledControl(Control container, bool readOnly, bool clear = false)
         {
             foreach (Control control in container.Controls)
@@ -95,7 +95,6 @@ namespace HL_FristAidPlatform_Public
                 if (control is LookUpEdit lookUp)
                 {
                     lookUp.ReadOnly = readOnly;
-                    if (clear) lookUp.EditValue = null;
                 }
                 else if (control is TextEdit text)
                 {

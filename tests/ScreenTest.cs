@@ -124,18 +124,28 @@ namespace HL_FristAidPlatform_SYS.Tests
         }
 
         /// <summary>Acts on the next dialog of type T once it is shown modally.</summary>
-        protected static void OnDialog<T>(Action<T> act) where T : Form
+        protected static void OnDialog<T>(Action<T> act, Func<T, bool> which = null) where T : Form
         {
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (which == null || which(f)));
                 if (dialog == null) return;
                 timer.Stop();
                 timer.Dispose();
                 act(dialog);
             };
             timer.Start();
+        }
+
+        /// <summary>Answers the next file dialog (Mono's own form) with a file name.</summary>
+        protected static void OnFileDialog(string fileName)
+        {
+            OnDialog<Form>(dialog =>
+            {
+                dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = fileName;
+                dialog.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+            }, f => f.GetType().Name == "DialogForm");
         }
 
         /// <summary>Picks the row of a lookup whose display text is <paramref name="text"/>.</summary>
