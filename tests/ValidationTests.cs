@@ -42,5 +42,15 @@ namespace HL_FristAidPlatform_SYS.Tests
             Assert.Equal(new[] { "职位名称不能为空！", "请选择所属机构！" }, Messages);
             Assert.Null(ApiRow("api/admin/T_SYS_Position/3"));
         }
+
+        [Fact]
+        public void RoleNeedsAName()
+        {
+            var form = Open<Form_RoleMain>();
+            Click(form, "btn_Insert_ItemClick");
+            Click(form, "btn_Save_ItemClick");
+            Assert.Equal(new[] { "角色名称不能为空！" }, Messages);
+            Assert.Null(ApiRow("api/admin/T_SYS_Role/2"));
+        }
     }
 }
