@@ -414,6 +414,7 @@ namespace HL_FristAidPlatform_SYS
             this.txt_Key.Name = "txt_Key";
             this.txt_Key.Size = new System.Drawing.Size(306, 20);
             this.txt_Key.TabIndex = 19;
+            this.txt_Key.TextChanged += new System.EventHandler(this.txt_Key_TextChanged);
             // 
             // lookUpEdit_SelGender
             // 

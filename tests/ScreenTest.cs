@@ -26,6 +26,7 @@ namespace HL_FristAidPlatform_SYS.Tests
         private const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
         private readonly ApiHost api;
         private readonly List<Form> forms = new List<Form>();
+        private readonly List<Exception> dialogErrors = new List<Exception>();
         protected readonly List<string> Messages = new List<string>();
         protected DialogResult Answer = DialogResult.Yes;
 
@@ -62,6 +63,7 @@ namespace HL_FristAidPlatform_SYS.Tests
             foreach (Form form in forms) form.Dispose();
             XtraMessageBox.TestHook = null;
             api.Dispose();
+            Assert.Empty(dialogErrors);
         }
 
         /// <summary>Opens a screen as the start does and lets it load.</summary>
@@ -123,8 +125,11 @@ namespace HL_FristAidPlatform_SYS.Tests
             Application.DoEvents();
         }
 
-        /// <summary>Acts on the next dialog of type T once it is shown modally.</summary>
-        protected static void OnDialog<T>(Action<T> act, Func<T, bool> which = null) where T : Form
+        /// <summary>
+        /// Acts on the next dialog of type T once it is shown modally. A dialog left open, or whose
+        /// action fails, is closed so the test goes on, and the failure is reported at the end.
+        /// </summary>
+        protected void OnDialog<T>(Action<T> act, Func<T, bool> which = null) where T : Form
         {
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
@@ -133,13 +138,21 @@ namespace HL_FristAidPlatform_SYS.Tests
                 if (dialog == null) return;
                 timer.Stop();
                 timer.Dispose();
-                act(dialog);
+                try
+                {
+                    act(dialog);
+                }
+                catch (Exception ex)
+                {
+                    dialogErrors.Add(ex);
+                }
+                dialog.Close();
             };
             timer.Start();
         }
 
         /// <summary>Answers the next file dialog (Mono's own form) with a file name.</summary>
-        protected static void OnFileDialog(string fileName)
+        protected void OnFileDialog(string fileName)
         {
             OnDialog<Form>(dialog =>
             {
