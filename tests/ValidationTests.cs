@@ -52,5 +52,76 @@ namespace HL_FristAidPlatform_SYS.Tests
             Assert.Equal(new[] { "角色名称不能为空！" }, Messages);
             Assert.Null(ApiRow("api/admin/T_SYS_Role/2"));
         }
+
+        [Fact]
+        public void UserNeedsEachRequiredFieldAndAFreeLoginName()
+        {
+            var form = Show(new Form_UserEdit(1));
+            var steps = new System.Action[]
+            {
+                () => Get<TextEdit>(form, "txt_LoginName").Text = "admin",
+                () => Get<TextEdit>(form, "txt_LoginName").Text = "doctor",
+                () => Get<TextEdit>(form, "txt_FullName").Text = "医生乙",
+                () => Get<TextEdit>(form, "txt_WorkNumber").Text = "0003",
+                () => Get<LookUpEdit>(form, "LUEdit_Hospital").EditValue = "-1",
+                () => Get<LookUpEdit>(form, "LUEdit_Hospital").EditValue = "20000000-0000-0000-0000-000000000002",
+                () => Pick(Get<LookUpEdit>(form, "LUEdit_Departments"), "产科"),
+                () => Pick(Get<LookUpEdit>(form, "LUEdit_Position"), "护士长"),
+            };
+            Click(form, "btn_Save_Click");
+            foreach (var step in steps)
+            {
+                step();
+                Click(form, "btn_Save_Click");
+            }
+            Assert.Equal(new[] { "登录名不能为空，请填写！", "登录名【admin】已存在！请更换其他登录名！", "姓名不能为空，请填写！",
+                "工号不能为空，请填写！", "请选择所属科室！", "请选择所属院区！", "请选择所属科室！", "请选择担任最高职位！", "请选择人员类型！" }, Messages);
+            Assert.Null(ApiRow("api/admin/T_SYS_User/2"));
+        }
+
+        [Fact]
+        public void PasswordDialogRefusesAnEmptyOrUnequalPair()
+        {
+            var form = Show(new Form_UpdatePassword(1, 1));
+            Click(form, "btn_OK_Click");
+            Get<TextEdit>(form, "txt_NewPassword").Text = "abc";
+            Get<TextEdit>(form, "txt_ConfirmPassword").Text = "abd";
+            Click(form, "btn_OK_Click");
+            Assert.Equal(new[] { "新密码不能为空，请填写！", "两次输入的密码不一致，请重新输入！" }, Messages);
+            Assert.Equal("", form.NewPassword);
+        }
+
+        [Fact]
+        public void PlatformAccountNeedsUserPlatformAndNameAndIsUnique()
+        {
+            var form = Open<Form_UserMain>();
+            var users = Get<DevExpress.XtraGrid.GridControl>(form, "grid_User");
+            Click(form, "btn_MatchCentre_Save_Click");
+            ClickRow(users, 0);
+            Click(form, "btn_MatchCentre_Add_Click");
+            Click(form, "btn_MatchCentre_Save_Click");
+            Pick(Get<LookUpEdit>(form, "lookUp_SystemModuleID"), "胸痛中心");
+            Click(form, "btn_MatchCentre_Save_Click");
+            Get<TextEdit>(form, "txt_CentreUser").Text = "xt";
+            Click(form, "btn_MatchCentre_Save_Click");
+            Click(form, "btn_MatchCentre_Add_Click");
+            Pick(Get<LookUpEdit>(form, "lookUp_SystemModuleID"), "胸痛中心");
+            Get<TextEdit>(form, "txt_CentreUser").Text = "xt2";
+            Click(form, "btn_MatchCentre_Save_Click");
+
+            new HL_FristAidPlatform_Public.HttpClientFactory<object>().VisitFactory().Post("api/admin/T_SYS_User", new System.Collections.Generic.List<object>
+            {
+                new { GUID = "u2", LoginName = "nurse", FullName = "护士甲", DeleteFlag = 0 }
+            });
+            Click(form, "btn_Select_ItemClick");
+            ClickRow(users, 1);
+            Click(form, "btn_MatchCentre_Add_Click");
+            Pick(Get<LookUpEdit>(form, "lookUp_SystemModuleID"), "胸痛中心");
+            Get<TextEdit>(form, "txt_CentreUser").Text = "xt";
+            Click(form, "btn_MatchCentre_Save_Click");
+
+            Assert.Equal(new[] { "请在左侧用户列表中选择对应的用户账号！", "请选择平台类型！", "对应账号名不能为空！", "保存对应账号成功！",
+                "当前用户已经匹配胸痛中心平台账号！", "保存对应账号失败(请确保账号名称唯一)！" }, Messages);
+        }
     }
 }
