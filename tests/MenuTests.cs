@@ -6,7 +6,6 @@ using HL_FristAidPlatform_Public;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -125,27 +124,14 @@ namespace HL_FristAidPlatform_SYS.Tests
         [Fact]
         public void ExportsTheCurrentPageAndAllPages()
         {
-            string file = Path.GetTempFileName();
-            var choose = PublicClass.ChooseSaveFile;
-            PublicClass.ChooseSaveFile = title => file;
-            try
-            {
-                Call(form, "userControlForPage_myPagerEvents", 2, 4);
-                Pager("btn_ExportCurrent");
-                string[] lines = File.ReadAllLines(file);
-                Assert.Equal("\"编号\",\"菜单名称\",\"简称\",\"所属系统\",\"上级菜单\",\"排序\"", lines[0]);
-                Assert.Equal(new[] { "\"4\",\"角色管理\",\"JSGL\",\"系统管理\",\"系统管理\",\"3\"" }, lines.Skip(1).Take(1));
-                Assert.Equal(3, lines.Length);
+            Call(form, "userControlForPage_myPagerEvents", 2, 4);
+            string[] lines = Export(() => Pager("btn_ExportCurrent"));
+            Assert.Equal("\"编号\",\"菜单名称\",\"简称\",\"所属系统\",\"上级菜单\",\"排序\"", lines[0]);
+            Assert.Equal(new[] { "\"4\",\"角色管理\",\"JSGL\",\"系统管理\",\"系统管理\",\"3\"" }, lines.Skip(1).Take(1));
+            Assert.Equal(3, lines.Length);
 
-                Pager("btn_ExportAll");
-                Assert.Equal(7, File.ReadAllLines(file).Length);
-                Assert.Equal(new[] { "4", "5" }, Column(grid, "ID"));
-            }
-            finally
-            {
-                PublicClass.ChooseSaveFile = choose;
-                File.Delete(file);
-            }
+            Assert.Equal(7, Export(() => Pager("btn_ExportAll")).Length);
+            Assert.Equal(new[] { "4", "5" }, Column(grid, "ID"));
         }
     }
 }

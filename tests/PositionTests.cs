@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using HL_FristAidPlatform_Public;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -81,22 +80,10 @@ namespace HL_FristAidPlatform_SYS.Tests
         [Fact]
         public void ExportsTheCurrentPageAndAllPages()
         {
-            string file = Path.GetTempFileName();
-            var choose = PublicClass.ChooseSaveFile;
-            PublicClass.ChooseSaveFile = title => file;
-            try
-            {
-                Call(form, "userControlForPage_myPagerEvents", 1, 1);
-                Call(form, "userControlForPage_exportEvents", true);
-                Assert.Equal(new[] { "\"1\",\"主任医师\",\"急诊科主任医师\",\"1\",\"第一人民医院\"" }, File.ReadAllLines(file).Skip(1));
-                Call(form, "userControlForPage_exportEvents", false);
-                Assert.Equal(3, File.ReadAllLines(file).Length);
-            }
-            finally
-            {
-                PublicClass.ChooseSaveFile = choose;
-                File.Delete(file);
-            }
+            Call(form, "userControlForPage_myPagerEvents", 1, 1);
+            Assert.Equal(new[] { "\"1\",\"主任医师\",\"急诊科主任医师\",\"1\",\"第一人民医院\"" },
+                Export(() => Call(form, "userControlForPage_exportEvents", true)).Skip(1));
+            Assert.Equal(3, Export(() => Call(form, "userControlForPage_exportEvents", false)).Length);
         }
     }
 }

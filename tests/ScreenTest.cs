@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -159,6 +160,24 @@ namespace HL_FristAidPlatform_SYS.Tests
                 dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = fileName;
                 dialog.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
             }, f => f.GetType().Name == "DialogForm");
+        }
+
+        /// <summary>Runs an export with the save dialog answered by a temporary file; returns its lines.</summary>
+        protected static string[] Export(Action export)
+        {
+            string file = Path.GetTempFileName();
+            var choose = PublicClass.ChooseSaveFile;
+            PublicClass.ChooseSaveFile = title => file;
+            try
+            {
+                export();
+                return File.ReadAllLines(file);
+            }
+            finally
+            {
+                PublicClass.ChooseSaveFile = choose;
+                File.Delete(file);
+            }
         }
 
         /// <summary>Picks the row of a lookup whose display text is <paramref name="text"/>.</summary>

@@ -3,7 +3,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using HL_FristAidPlatform_Public;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using Xunit;
 
@@ -114,26 +113,13 @@ namespace HL_FristAidPlatform_SYS.Tests
         [Fact]
         public void ExportsTheCurrentPageAndAllPages()
         {
-            string file = Path.GetTempFileName();
-            var choose = PublicClass.ChooseSaveFile;
-            PublicClass.ChooseSaveFile = title => file;
-            try
-            {
-                Call(form, "userControlForPage_myPagerEvents", 2, 1);
-                Call(form, "userControlForPage_exportEvents", true);
-                string[] lines = File.ReadAllLines(file);
-                Assert.Equal(2, lines.Length);
-                Assert.StartsWith("\"编号\",\"登录名\",\"姓名\"", lines[0]);
-                Assert.StartsWith("\"2\",\"nurse\",\"护士甲\"", lines[1]);
-                Call(form, "userControlForPage_exportEvents", false);
-                Assert.Equal(3, File.ReadAllLines(file).Length);
-                Assert.Equal(new[] { "nurse" }, Column(grid, "LoginName"));
-            }
-            finally
-            {
-                PublicClass.ChooseSaveFile = choose;
-                File.Delete(file);
-            }
+            Call(form, "userControlForPage_myPagerEvents", 2, 1);
+            string[] lines = Export(() => Call(form, "userControlForPage_exportEvents", true));
+            Assert.Equal(2, lines.Length);
+            Assert.StartsWith("\"编号\",\"登录名\",\"姓名\"", lines[0]);
+            Assert.StartsWith("\"2\",\"nurse\",\"护士甲\"", lines[1]);
+            Assert.Equal(3, Export(() => Call(form, "userControlForPage_exportEvents", false)).Length);
+            Assert.Equal(new[] { "nurse" }, Column(grid, "LoginName"));
         }
 
         [Fact]
