@@ -19,12 +19,6 @@ namespace DevExpress.XtraBars
 
     public class ItemClickEventArgs : EventArgs
     {
-        public ItemClickEventArgs(BarItem item)
-        {
-            Item = item;
-        }
-
-        public BarItem Item { get; }
     }
 
     public class BarShortcut
@@ -89,7 +83,7 @@ namespace DevExpress.XtraBars
         internal void PerformItemClick()
         {
             if (!enabled) return;
-            ItemClick?.Invoke((object)Manager ?? this, new ItemClickEventArgs(this));
+            ItemClick?.Invoke((object)Manager ?? this, new ItemClickEventArgs());
         }
 
         internal ToolStripButton CreateButton()
