@@ -143,7 +143,10 @@ namespace HL_FristAidPlatform_Public
         /// </summary>
         public static void SetLookUpList(ref LookUpEdit lookUp, DataTable dt, int valueIndex, int displayIndex, bool addEmpty = false, string emptyText = "")
         {
-            SetLookUpList(lookUp, dt, dt.Columns[valueIndex].ColumnName, dt.Columns[displayIndex].ColumnName, addEmpty, emptyText);
+            DataTable list = dt == null ? new DataTable() : dt.Copy();
+            // An empty answer has no columns: add them, so that only the added entry is listed.
+            while (list.Columns.Count <= Math.Max(valueIndex, displayIndex)) list.Columns.Add();
+            SetLookUpList(lookUp, list, list.Columns[valueIndex].ColumnName, list.Columns[displayIndex].ColumnName, addEmpty, emptyText);
         }
 
         /// <summary>

@@ -398,8 +398,9 @@ namespace HL_FristAidPlatform_SYS
                             //初始化
                             pictureEdit_Icon.Image = null;
                             Cur_ImageBitmap = null;
-                            // With no stored icon, Cur_PicData is cleared so a later save sends no
-                            // icon data.
+                            // With no stored icon, Cur_Icon and Cur_PicData are cleared so a later
+                            // save sends no icon name or data.
+                            Cur_Icon = string.Empty;
                             Cur_PicData = "";
                         }
                         txt_OrderBy.Text = dt.Rows[0]["OrderBy"].ToString();

@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors;
 using HL_FristAidPlatform_Public;
 using System;
+using System.Data;
 using System.Windows.Forms;
 
 namespace HL_FristAidPlatform_SYS
@@ -15,16 +16,35 @@ namespace HL_FristAidPlatform_SYS
         /// </summary>
         public string RoleIDs = string.Empty;
 
+        /// <summary>
+        /// 用户ID（已有的角色不再列出）
+        /// </summary>
+        private long Cur_UserID = 0;
+
         public Form_RoleSelect(long userID)
         {
             InitializeComponent();
+            Cur_UserID = userID;
         }
 
         private void Form_RoleSelect_Load(object sender, EventArgs e)
         {
             try
             {
-                grid_Role.DataSource = DBHelpClass.Get("api/admin/T_SYS_Role?keyWord=&deleteFlag=0");
+                DataTable dt = DBHelpClass.Get("api/admin/T_SYS_Role?keyWord=&deleteFlag=0");
+                DataTable userRole = DBHelpClass.Get(string.Format("api/admin/T_SYS_UserRole/GetListByUserID?userID={0}", Cur_UserID));
+                for (int i = dt.Rows.Count - 1; i >= 0; i--)
+                {
+                    foreach (DataRow held in userRole.Rows)
+                    {
+                        if (held["RoleID"].ToString() == dt.Rows[i]["ID"].ToString())
+                        {
+                            dt.Rows.RemoveAt(i);
+                            break;
+                        }
+                    }
+                }
+                grid_Role.DataSource = dt;
             }
             catch (Exception ex)
             {

@@ -55,6 +55,12 @@ namespace HL_FristAidPlatform_SYS.Tests
 
             PublicClass.SetLookUpList(lookUp, new DataTable(), "ID", "DepartmentName", false, "");
             Assert.Empty(((DataTable)lookUp.Properties.DataSource).Rows);
+
+            // An empty answer has no columns; the lookup then holds only the added entry.
+            PublicClass.SetLookUpList(ref lookUp, DBHelpClass.Get("api/admin/T_SYS_Menu/GetListBySystemModuleID?systemModuleID=2"), 0, 3, true, "顶级菜单");
+            list = (DataTable)lookUp.Properties.DataSource;
+            Assert.Equal("-1", list.Rows.Cast<DataRow>().Single()[lookUp.Properties.ValueMember]);
+            Assert.Equal("顶级菜单", list.Rows[0][lookUp.Properties.DisplayMember]);
         }
 
         [Fact]

@@ -103,6 +103,12 @@ namespace HL_FristAidPlatform_SYS.Tests
             Assert.Equal("p.png", saved["Icon"]);
             Assert.Equal(icon, saved["IconData"]);
             Assert.Equal("岗位管理", Rows(grid).Select("ID='3'")[0]["MenuName"]);
+
+            // A menu without an icon is saved without the icon name of the menu viewed before.
+            ClickRow(grid, 0);
+            Click(form, "btn_Update_ItemClick");
+            Click(form, "btn_Save_ItemClick");
+            Assert.Equal("", PublicClass.ToString(ApiRow("api/admin/T_SYS_Menu/1")["Icon"], ""));
         }
 
         [Fact]

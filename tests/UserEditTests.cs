@@ -27,7 +27,9 @@ namespace HL_FristAidPlatform_SYS.Tests
 
             OnDialog<Form_RoleSelect>(dialog =>
             {
-                ClickRow(Get<GridControl>(dialog, "grid_Role"), 1);
+                // The picker leaves out the role the user already holds.
+                Assert.Equal(new[] { "护理角色" }, Column(Get<GridControl>(dialog, "grid_Role"), "RoleName"));
+                ClickRow(Get<GridControl>(dialog, "grid_Role"), 0);
                 Click(dialog, "btn_OK_Click");
             });
             Call(form, "TSM_InsertRole_Click", null, null);
