@@ -143,10 +143,12 @@ namespace HL_FristAidPlatform_Public
         /// </summary>
         public static void SetLookUpList(ref LookUpEdit lookUp, DataTable dt, int valueIndex, int displayIndex, bool addEmpty = false, string emptyText = "")
         {
-            DataTable list = dt == null ? new DataTable() : dt.Copy();
-            // An empty answer has no columns: add them, so that only the added entry is listed.
-            while (list.Columns.Count <= Math.Max(valueIndex, displayIndex)) list.Columns.Add();
-            SetLookUpList(lookUp, list, list.Columns[valueIndex].ColumnName, list.Columns[displayIndex].ColumnName, addEmpty, emptyText);
+            // An empty answer has no columns: name them, and the overload below adds them, so
+            // that only the added entry is listed.
+            int count = dt == null ? 0 : dt.Columns.Count;
+            string valueMember = valueIndex < count ? dt.Columns[valueIndex].ColumnName : "Column" + valueIndex;
+            string displayMember = displayIndex < count ? dt.Columns[displayIndex].ColumnName : "Column" + displayIndex;
+            SetLookUpList(lookUp, dt, valueMember, displayMember, addEmpty, emptyText);
         }
 
         /// <summary>
