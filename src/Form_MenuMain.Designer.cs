@@ -59,7 +59,8 @@ namespace HL_FristAidPlatform_SYS
             this.groupM_Detail = new DevExpress.XtraEditors.GroupControl();
             this.btn_SelFlie = new DevExpress.XtraEditors.SimpleButton();
             this.pictureEdit_Icon = new DevExpress.XtraEditors.PictureEdit();
-            this.barManager = new DevExpress.XtraBars.BarManager();
+            this.components = new System.ComponentModel.Container();
+            this.barManager = new DevExpress.XtraBars.BarManager(this.components);
             this.bar2 = new DevExpress.XtraBars.Bar();
             this.btn_Select = new DevExpress.XtraBars.BarLargeButtonItem();
             this.btn_Insert = new DevExpress.XtraBars.BarLargeButtonItem();

@@ -66,7 +66,7 @@ namespace HL_FristAidPlatform_SYS
                 string txt_keyWorld = PublicClass.ToString(txt_Key.Text, "");
                 if (!string.IsNullOrEmpty(txt_keyWorld))
                 {
-                    param += "&keyWord=" + txt_keyWorld;
+                    param += "&keyWord=" + Uri.EscapeDataString(txt_keyWorld);
                 }
                 string LUEdit_selSystemModuleID = PublicClass.ToString(LUEdit_SelSystemModule.EditValue, "");
                 if (!string.IsNullOrEmpty(LUEdit_selSystemModuleID))
@@ -95,8 +95,8 @@ namespace HL_FristAidPlatform_SYS
         /// <param name="pageSize"></param>
         private void MyPagerEvents(int curPage, int pageSize)
         {
-            // The pager's page and page size are kept in the fields, so later refreshes from the
-            // filters reuse the same page.
+            // The pager's page and page size are kept in the fields, so later refreshes reuse the
+            // same page; a new keyword or module filter starts again from page 1.
             this.curPage = curPage;
             this.pageSize = pageSize;
             FillGridListCtrlQuery(curPage);
@@ -153,6 +153,7 @@ namespace HL_FristAidPlatform_SYS
         /// </summary>
         private void txt_Key_TextChanged(object sender, EventArgs e)
         {
+            curPage = 1;
             RefreshGridList();
         }
         #endregion
@@ -167,6 +168,7 @@ namespace HL_FristAidPlatform_SYS
         }
         private void LUEdit_SelSystemModule_EditValueChanged(object sender, EventArgs e)
         {
+            curPage = 1;
             RefreshGridList();
         }
         /// <summary>
@@ -311,7 +313,7 @@ namespace HL_FristAidPlatform_SYS
                 // btn_SelFlie_Click; the server receives the decoded bytes as IconData.
                 model.IconData = Convert.FromBase64String(Cur_PicData);
                 // An empty order box is saved as 0. Text that is not an integer makes
-                // Convert.ToInt32 throw, and the catch below only writes it to the error log.
+                // Convert.ToInt32 throw, and the catch below logs it and reports the failed save.
                 model.OrderBy = Convert.ToInt32(txt_OrderBy.Text.ToString().Trim() == "" ? "0" : txt_OrderBy.Text.ToString().Trim());
                 // The checkbox means "enabled", so the stored DeleteFlag is its inverse: checked
                 // gives 0 and unchecked gives 1.
@@ -339,6 +341,7 @@ namespace HL_FristAidPlatform_SYS
             catch (Exception ex)
             {
                 PublicClass.WriteErrorLog(this.Text, "保存：\r\n" + ex);
+                XtraMessageBox.Show("保存失败，请稍后重试！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         /// <summary>
@@ -388,6 +391,8 @@ namespace HL_FristAidPlatform_SYS
                             // in the designer), so Cur_PicData holds the resized PNG rather than
                             // the original bytes.
                             Cur_ImageBitmap = new Bitmap(s, pictureEdit_Icon.Width, pictureEdit_Icon.Height);
+                            s.Dispose();
+                            ms.Dispose();
                             pictureEdit_Icon.Image = Cur_ImageBitmap;
                             Cur_Icon = dt.Rows[0]["Icon"].ToString();
                             //转换成png文件流
@@ -490,6 +495,7 @@ namespace HL_FristAidPlatform_SYS
                         // The chosen file is scaled to the size of pictureEdit_Icon before it is
                         // encoded, whatever its original dimensions.
                         Cur_ImageBitmap = new Bitmap(s, pictureEdit_Icon.Width, pictureEdit_Icon.Height);
+                        s.Dispose();
                         pictureEdit_Icon.Image = Cur_ImageBitmap;
                         Cur_Icon = fi.Name;
                         //转换成png文件流

@@ -29,7 +29,8 @@ namespace HL_FristAidPlatform_SYS
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_PositionMain));
-            this.barManager = new DevExpress.XtraBars.BarManager();
+            this.components = new System.ComponentModel.Container();
+            this.barManager = new DevExpress.XtraBars.BarManager(this.components);
             this.bar2 = new DevExpress.XtraBars.Bar();
             this.btn_Select = new DevExpress.XtraBars.BarLargeButtonItem();
             this.btn_Insert = new DevExpress.XtraBars.BarLargeButtonItem();

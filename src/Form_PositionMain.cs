@@ -76,7 +76,8 @@ namespace HL_FristAidPlatform_SYS
         #region 选择
         private void txt_Key_TextChanged(object sender, EventArgs e)
         {
-            // Every keystroke triggers a full server query.
+            // Every keystroke triggers a full server query, from the first page.
+            curPage = 1;
             RefreshGridList();
         }
 
@@ -92,9 +93,9 @@ namespace HL_FristAidPlatform_SYS
         {
             try
             {
-                // The keyword is trimmed, and the page index is not reset. A new keyword keeps the
-                // current page number, which may be past the end of the smaller result.
-                string url = string.Format("api/admin/T_SYS_Position?pageIndex={0}&pageSize={1}&keyWord={2}", curPage, pageSize, txt_Key.Text.ToString().Trim());
+                // The keyword is trimmed and URL-encoded. A new keyword resets the page to 1 in
+                // txt_Key_TextChanged.
+                string url = string.Format("api/admin/T_SYS_Position?pageIndex={0}&pageSize={1}&keyWord={2}", curPage, pageSize, Uri.EscapeDataString(txt_Key.Text.ToString().Trim()));
                 DataTable dt = DBHelpClass.Get(url);
 
                 grid_Position.DataSource = dt;
@@ -230,7 +231,7 @@ namespace HL_FristAidPlatform_SYS
 
                 // Flag 1 is set only by Insert. Every other value, including 0, takes the update
                 // path. That path needs the ID and GUID that BindDetail put into the Tag
-                // properties, so saving without a bound row throws and is only logged.
+                // properties, so saving without a bound row throws, is logged and reported.
                 if (this.Flag == 1)
                 {
                     url = "api/admin/T_SYS_Position";
@@ -256,8 +257,8 @@ namespace HL_FristAidPlatform_SYS
                 position.DeleteFlag = this.ckb_DeleteFlag.Checked == true ? 0 : 1;
                 position.Description = this.txt_Description.Text.ToString();
                 // An empty sort order falls back to 0. The mask allows digits only, but a number
-                // beyond the int range makes Convert.ToInt32 throw, and the save is then only
-                // logged.
+                // beyond the int range makes Convert.ToInt32 throw, and the failed save is then
+                // logged and reported.
                 position.OrderBy = Convert.ToInt32(this.txt_OrderBy.Text.ToString().Trim() == "" ? "0" : this.txt_OrderBy.Text.ToString().Trim());
                 positions.Add(position);
 
@@ -287,6 +288,7 @@ namespace HL_FristAidPlatform_SYS
             catch (Exception ex)
             {
                 PublicClass.WriteErrorLog(this.Text, "保存：\r\n" + ex);
+                XtraMessageBox.Show("保存失败，请稍后重试！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -250,10 +250,9 @@ namespace HL_FristAidPlatform_SYS
                 else
                     deleteFlag = -1;
 
-                // The keyword is put into the query string without URL encoding, so characters
-                // such as & or # change the request.
+                // The keyword is URL-encoded, so characters such as & or # stay part of it.
                 DataTable dt = DBHelpClass.Get(String.Format("api/admin/T_SYS_Role?keyWord={0}&deleteFlag={1}",
-                    txt_Key.Text.ToString().Trim(), deleteFlag));
+                    Uri.EscapeDataString(txt_Key.Text.ToString().Trim()), deleteFlag));
                 this.grid_Role.DataSource = dt;
             }
             catch (Exception ex)
@@ -434,17 +433,21 @@ namespace HL_FristAidPlatform_SYS
                 {
                     loading.ShowMessage("请稍后", "正在进行数据处理...");
                     // Existing mappings are removed first and new ones are posted one by one. If a
-                    // later post fails, its Success result is ignored and the role keeps only the
-                    // menus already written, while the success message is still shown.
-                    if (DeleteRoleMenu(Cur_RoleID))
+                    // later post fails, the others are still posted and the failure message is
+                    // shown.
+                    bool saved = DeleteRoleMenu(Cur_RoleID);
+                    if (saved)
                     {
                         List<string> menus = FindOrigin(treeList_Menu, "ID");
                         foreach (string keyId in menus)
                         {
                             // One request per checked menu; the count grows with the size of the
                             // tree.
-                            SaveRoleMenu(Cur_RoleID, Convert.ToInt64(keyId));
+                            saved = SaveRoleMenu(Cur_RoleID, Convert.ToInt64(keyId)) && saved;
                         }
+                    }
+                    if (saved)
+                    {
                         loading.HideMessage();
                         DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("给角色【{0}】分配权限成功！", Cur_RoleName), "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
@@ -461,6 +464,7 @@ namespace HL_FristAidPlatform_SYS
             }
             catch (Exception ex)
             {
+                loading.HideMessage();
                 PublicClass.WriteErrorLog(this.Text, "保存权限分配按钮事件：\r\n" + ex);
             }
         }

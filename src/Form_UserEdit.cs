@@ -266,11 +266,11 @@ namespace HL_FristAidPlatform_SYS
 
                 if (Flag == 1)
                 {
-                    apiUrl = string.Format("api/admin/T_SYS_User/CheckIsExist?loginName={0}&flag=1", txt_LoginName.Text.ToString().Trim());
+                    apiUrl = string.Format("api/admin/T_SYS_User/CheckIsExist?loginName={0}&flag=1", Uri.EscapeDataString(txt_LoginName.Text.ToString().Trim()));
                 }
                 else if (Flag == 2)
                 {
-                    apiUrl = string.Format("api/admin/T_SYS_User/CheckIsExist?userId={0}&loginName={1}&flag=2", Convert.ToInt64(txt_LoginName.Tag.ToString()), txt_LoginName.Text.ToString().Trim());
+                    apiUrl = string.Format("api/admin/T_SYS_User/CheckIsExist?userId={0}&loginName={1}&flag=2", Convert.ToInt64(txt_LoginName.Tag.ToString()), Uri.EscapeDataString(txt_LoginName.Text.ToString().Trim()));
                 }
 
                 DataTable dtUser = DBHelpClass.Get(apiUrl);
@@ -384,9 +384,10 @@ namespace HL_FristAidPlatform_SYS
                     }
 
 
-                    SaveUserHospital(userID, hospitalGUID);
-
+                    if (SaveUserHospital(userID, hospitalGUID))
                       XtraMessageBox.Show("保存用户信息成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    else
+                      XtraMessageBox.Show("保存用户所属院区失败，请稍后重试！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                       this.DialogResult = DialogResult.OK;
                       this.Close();
                 }
@@ -416,6 +417,7 @@ namespace HL_FristAidPlatform_SYS
                     string path = ofd.FileName;
                     Image img = Image.FromFile(path);
                     Cur_ImageBitmap = new Bitmap(img, this.pictureEdit_Portrait.Width, this.pictureEdit_Portrait.Height);
+                    img.Dispose();
 
                     //显示图片
                     this.pictureEdit_Portrait.Image = Cur_ImageBitmap;
@@ -448,6 +450,7 @@ namespace HL_FristAidPlatform_SYS
                     string path = ofd.FileName;
                     Image img = Image.FromFile(path);
                     Cur_ImageBitmap_ElectronicSignature = new Bitmap(img, this.pictureEdit_ElectronicSignature.Width, this.pictureEdit_ElectronicSignature.Height);
+                    img.Dispose();
 
                     //显示图片
                     this.pictureEdit_ElectronicSignature.Image = Cur_ImageBitmap_ElectronicSignature;
@@ -494,7 +497,7 @@ namespace HL_FristAidPlatform_SYS
                             ClientFactory<T_SYS_UserRoleDTO> httpClientFactory = new HttpClientFactory<T_SYS_UserRoleDTO>();
                             Client<T_SYS_UserRoleDTO> httpClient = httpClientFactory.VisitFactory();
                             ListEntity<T_SYS_UserRoleDTO> res = httpClient.Post(apiUrl, apires1);
-
+                            if (!res.Success) XtraMessageBox.Show("添加角色失败，请稍后重试！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             BindRole();
                         }
                         else

@@ -100,8 +100,8 @@ namespace HL_FristAidPlatform_SYS
         /// </summary>
         public void RefreshGridList()
         {
-            // The query reuses the current page. A new search or gender filter therefore does not
-            // return to page 1.
+            // The query reuses the current page; a new keyword or gender filter sets it back to
+            // page 1 first.
             FillGridListCtrlQuery(curPage);
         }
 
@@ -116,9 +116,8 @@ namespace HL_FristAidPlatform_SYS
                 // -1 is sent when no gender is chosen. EditValue is null, or the "全部" entry added
                 // by SetLookUpList is selected, and the query treats -1 as "all genders".
                 int gender = PublicClass.ToInt32(lookUpEdit_SelGender.EditValue, -1);
-                // The keyword goes into the query string without escaping, so characters such as
-                // '&' or '#' in the search text change the request.
-                string keyWord = txt_Key.Text.ToString().Trim();
+                // The keyword is escaped, so characters such as '&' or '#' stay part of the search text.
+                string keyWord = Uri.EscapeDataString(txt_Key.Text.ToString().Trim());
 
                 // curPage is 1-based, matching the initial value of the curPage field. The pager
                 // is refreshed with the total that DBHelpClass.TotalNumber holds after this same
@@ -141,6 +140,7 @@ namespace HL_FristAidPlatform_SYS
         /// </summary>
         private void txt_Key_TextChanged(object sender, EventArgs e)
         {
+            curPage = 1;
             RefreshGridList();
         }
 
@@ -151,6 +151,7 @@ namespace HL_FristAidPlatform_SYS
         /// <param name="e"></param>
         private void lookUpEdit_SelGender_Closed(object sender, DevExpress.XtraEditors.Controls.ClosedEventArgs e)
         {
+            curPage = 1;
             RefreshGridList();
         }
 
@@ -162,7 +163,7 @@ namespace HL_FristAidPlatform_SYS
         private void MyPagerEvents(int curPage, int pageSize)
         {
             // The new page and page size are stored first, so that later calls to RefreshGridList,
-            // from search or after an edit, stay on the page the user moved to.
+            // from the query button or after an edit, stay on the page the user moved to.
             this.curPage = curPage;
             this.pageSize = pageSize;
             FillGridListCtrlQuery(curPage);
@@ -289,6 +290,9 @@ namespace HL_FristAidPlatform_SYS
                     // Cur_UserId is only changed here. It stays at the last clicked user while the
                     // user grid is reloaded or paged, and Save and the platform filter both act on
                     // it.
+                    // Another user clears and locks the account editors, so a link opened for the
+                    // previous user is not saved for this one.
+                    if (PublicClass.ToInt64(grv_User.GetRowCellValue(ptr, "ID"), 0) != Cur_UserId) RereadOnly(true, true);
                     Cur_UserId = PublicClass.ToInt64(grv_User.GetRowCellValue(ptr, "ID"), 0);
                     // 列表绑定数据
                     BindList_MatchCentre(Cur_UserId);

@@ -130,6 +130,12 @@ namespace HL_FristAidPlatform_SYS.Tests
             ClickRow(grid, 0);
             ClickRow(grid, 1);
             Assert.Equal(new[] { true, true, true, true, false, true }, new[] { "1", "2", "3", "4", "5", "6" }.Select(id => Node(id).Checked));
+
+            // A menu the server refuses (deleted meanwhile) makes the grant fail, not succeed.
+            ClickCheck(Node("5"));
+            new HttpClientFactory<T_SYS_MenuDTO>().VisitFactory().Post("api/admin/T_SYS_Menu/LogicalDelete", new List<T_SYS_MenuDTO> { new T_SYS_MenuDTO { ID = 5, DeleteFlag = 1 } });
+            Click(form, "btn_SaveRoleMenu_Click");
+            Assert.Equal("给角色【护理角色】分配权限失败，请稍后重试！", Messages.Last());
         }
 
         [Fact]

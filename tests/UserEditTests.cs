@@ -51,6 +51,12 @@ namespace HL_FristAidPlatform_SYS.Tests
             Call(form, "TSM_DelHospital_Click", null, null);
             Assert.Equal(new[] { "删除用户所属角色成功！", "删除用户所属院区权限成功！", "删除失败！当前只有一个所属院区，无法再删除！" }, Messages);
             Assert.Equal(new[] { "中心医院" }, Column(hospitals, "HospitalName"));
+
+            // The hospital chosen in the editor is kept on save.
+            Pick(Get<LookUpEdit>(form, "LUEdit_Hospital"), "第一人民医院");
+            Pick(Get<LookUpEdit>(form, "LUEdit_Departments"), "急诊科");
+            Click(form, "btn_Save_Click");
+            Assert.Equal(new[] { "中心医院", "第一人民医院" }, DBHelpClass.Get("api/admin/T_SYS_UserHospital/GetListByUserID?userID=1").Rows.Cast<System.Data.DataRow>().Select(r => r["HospitalName"].ToString()));
         }
     }
 }

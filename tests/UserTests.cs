@@ -50,6 +50,14 @@ namespace HL_FristAidPlatform_SYS.Tests
             Get<TextEdit>(form, "txt_Key").Text = "";
             Call(form, "userControlForPage_myPagerEvents", 2, 1);
             Assert.Equal(new[] { "nurse" }, Column(grid, "LoginName"));
+            // A new keyword or gender starts again from the first page.
+            Get<TextEdit>(form, "txt_Key").Text = "管理";
+            Assert.Equal(new[] { "admin" }, Column(grid, "LoginName"));
+            Get<TextEdit>(form, "txt_Key").Text = "";
+            Call(form, "userControlForPage_myPagerEvents", 2, 1);
+            Pick(Get<LookUpEdit>(form, "lookUpEdit_SelGender"), "男");
+            Call(form, "lookUpEdit_SelGender_Closed", null, null);
+            Assert.Equal(new[] { "admin" }, Column(grid, "LoginName"));
         }
 
         [Fact]
@@ -157,6 +165,15 @@ namespace HL_FristAidPlatform_SYS.Tests
             ClickRow(accounts, 0);
             Click(form, "btn_MatchCentre_Delete_Click");
             Assert.Equal("确定要删除对应账号【xt_admin】？", Messages[Messages.Count - 2]);
+            Assert.Equal(new[] { "cz_admin2" }, Column(accounts, "CentreUser"));
+
+            // A link opened for update is not saved for another user clicked meanwhile.
+            ClickRow(accounts, 0);
+            Click(form, "btn_MatchCentre_Update_Click");
+            ClickRow(grid, 1);
+            Click(form, "btn_MatchCentre_Save_Click");
+            Assert.Equal("请选择平台类型！", Messages.Last());
+            ClickRow(grid, 0);
             Assert.Equal(new[] { "cz_admin2" }, Column(accounts, "CentreUser"));
         }
     }

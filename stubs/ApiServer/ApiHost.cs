@@ -203,7 +203,8 @@ namespace ApiServer
                 case "post api/admin/t_sys_role/logicaldelete": return LogicalDelete("T_SYS_Role", body);
 
                 case "get api/admin/t_sys_rolemenu/getlist": return List("T_SYS_RoleMenu", q, null, Eq(q, "RoleID", "roleID"));
-                case "post api/admin/t_sys_rolemenu/": return Insert("T_SYS_RoleMenu", body);
+                case "post api/admin/t_sys_rolemenu/": return Insert("T_SYS_RoleMenu", body, (row, added) =>
+                    db["T_SYS_Menu"].Rows.Any(r => Live(r) && S(r["ID"]) == S(row["MenuID"])) ? null : "No live menu " + S(row["MenuID"]));
                 case "post api/admin/t_sys_rolemenu/physicaldelete": return RemoveByRole(body);
 
                 case "get api/admin/t_sys_user/": return List("T_SYS_User", q, UserNames, Kw(q, "LoginName", "FullName", "WorkNumber", "MobilePhone", "Email"), GenderFilter(q));
