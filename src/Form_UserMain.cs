@@ -423,15 +423,14 @@ namespace HL_FristAidPlatform_SYS
                 }
                 if (Cur_UserMatchCentreDT == null)
                 {
-                    if (Cur_UserMatchCentre_List != null && Cur_UserMatchCentre_List.Rows.Count > 0)
+                    // The user's links on every platform, whatever lookUp_Sel_SystemModuleID
+                    // filters the shown list to.
+                    System.Data.DataTable allLinks = DBHelpClass.Get(string.Format("api/admin/T_SYS_UserMatchCentre/GetByUserID?userId={0}", Cur_UserId));
+                    if (allLinks != null && allLinks.Rows.Count > 0)
                     {
-                        // Duplicate check only runs when adding (Cur_UserMatchCentreDT is null),
-                        // and only against the rows currently loaded in Cur_UserMatchCentre_List.
-                        // If lookUp_Sel_SystemModuleID filters that list to one platform, links to
-                        // other platforms are not in it and will not be caught here; the server is
-                        // then the only guard.
+                        // Duplicate check only runs when adding (Cur_UserMatchCentreDT is null).
                         string expression = string.Format("UserID={0} And SystemModuleID={1}", Cur_UserId, systemModuleId);
-                        System.Data.DataRow[] drs = Cur_UserMatchCentre_List.Select(expression);
+                        System.Data.DataRow[] drs = allLinks.Select(expression);
                         if (drs.Length > 0)
                         {
                             XtraMessageBox.Show(string.Format("当前用户已经匹配{0}平台账号！", lookUp_SystemModuleID.Text), "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
