@@ -292,8 +292,9 @@ namespace HL_FristAidPlatform_SYS
                     // it.
                     // Another user clears and locks the account editors, so a link opened for the
                     // previous user is not saved for this one.
-                    if (PublicClass.ToInt64(grv_User.GetRowCellValue(ptr, "ID"), 0) != Cur_UserId) RereadOnly(true, true);
-                    Cur_UserId = PublicClass.ToInt64(grv_User.GetRowCellValue(ptr, "ID"), 0);
+                    long userId = PublicClass.ToInt64(grv_User.GetRowCellValue(ptr, "ID"), 0);
+                    if (userId != Cur_UserId) RereadOnly(true, true);
+                    Cur_UserId = userId;
                     // 列表绑定数据
                     BindList_MatchCentre(Cur_UserId);
                 }
