@@ -102,10 +102,10 @@ namespace HL_FristAidPlatform_SYS
                         // still appears under the "禁用" filter.
                         RoleDTO.DeleteFlag = 1;
                         list.Add(RoleDTO);
-                        ClientFactory<T_SYS_RoleDTO> cf = new HttpClientFactory<T_SYS_RoleDTO>();
-                        Client<T_SYS_RoleDTO> c = cf.VisitFactory();
-                        ListEntity<T_SYS_RoleDTO> ResicT_SYS_RoleDTO = c.Post(postUrl, list);
-                        if (ResicT_SYS_RoleDTO.Success)
+                        ClientFactory<T_SYS_RoleDTO> factory = new HttpClientFactory<T_SYS_RoleDTO>();
+                        Client<T_SYS_RoleDTO> client = factory.VisitFactory();
+                        ListEntity<T_SYS_RoleDTO> result = client.Post(postUrl, list);
+                        if (result.Success)
                         {
                             DevExpress.XtraEditors.XtraMessageBox.Show("删除角色成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
@@ -132,7 +132,7 @@ namespace HL_FristAidPlatform_SYS
             try
             {
                 //验证文本框是否为空
-                if (String.IsNullOrEmpty(txt_RoleName.Text.ToString().Trim()))
+                if (String.IsNullOrEmpty(txt_RoleName.Text.Trim()))
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("角色名称不能为空！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     txt_RoleName.Focus();
@@ -157,15 +157,15 @@ namespace HL_FristAidPlatform_SYS
                     RoleDTO.GUID = txt_Description.Tag.ToString();
                 }
 
-                RoleDTO.RoleName = txt_RoleName.Text.ToString().Trim();
-                RoleDTO.Description = txt_Description.Text.ToString().Trim();
+                RoleDTO.RoleName = txt_RoleName.Text.Trim();
+                RoleDTO.Description = txt_Description.Text.Trim();
 
                 // The check box means enabled, so it is stored inverted: checked gives DeleteFlag
                 // 0 and unchecked gives 1, the same encoding BindRole uses for the status filter.
                 RoleDTO.DeleteFlag = ckb_DeleteFlag.Checked ? 0 : 1;
                  
                 //获取当前系统时间
-                RoleDTO.CreationDate = Convert.ToDateTime(PublicClass.DateTimeNow());
+                RoleDTO.CreationDate = PublicClass.DateTimeNow();
                 RoleDTO.CreatorID = Information.User.ID;
                 RoleDTO.Creator = Information.User.FullName;
 
@@ -176,10 +176,10 @@ namespace HL_FristAidPlatform_SYS
                 RoleDTO.RoleOperating = RoleOperating_ID;
                  
                 list.Add(RoleDTO);
-                ClientFactory<T_SYS_RoleDTO> cf = new HttpClientFactory<T_SYS_RoleDTO>();
-                Client<T_SYS_RoleDTO> c = cf.VisitFactory();
-                ListEntity<T_SYS_RoleDTO> ResicT_SYS_RoleDTO = c.Post(postUrl, list);
-                if (ResicT_SYS_RoleDTO.Success)
+                ClientFactory<T_SYS_RoleDTO> factory = new HttpClientFactory<T_SYS_RoleDTO>();
+                Client<T_SYS_RoleDTO> client = factory.VisitFactory();
+                ListEntity<T_SYS_RoleDTO> result = client.Post(postUrl, list);
+                if (result.Success)
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("保存角色信息成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
@@ -243,16 +243,16 @@ namespace HL_FristAidPlatform_SYS
                 // The filter is read from the display text, so renaming the combo items changes
                 // the filter without notice. Any text other than the two names queries every role.
                 Int32 deleteFlag = -1;//“-1”表示查全部；“0”表示不删除的；“1”表示删除的
-                if (cmb_DeleteFlag.Text.ToString().Trim() == "启用")
+                if (cmb_DeleteFlag.Text.Trim() == "启用")
                     deleteFlag = 0;
-                else if (cmb_DeleteFlag.Text.ToString().Trim() == "禁用")
+                else if (cmb_DeleteFlag.Text.Trim() == "禁用")
                     deleteFlag = 1;
                 else
                     deleteFlag = -1;
 
                 // The keyword is URL-encoded, so characters such as & or # stay part of it.
                 DataTable dt = DBHelpClass.Get(String.Format("api/admin/T_SYS_Role?keyWord={0}&deleteFlag={1}",
-                    Uri.EscapeDataString(txt_Key.Text.ToString().Trim()), deleteFlag));
+                    Uri.EscapeDataString(txt_Key.Text.Trim()), deleteFlag));
                 this.grid_Role.DataSource = dt;
             }
             catch (Exception ex)
@@ -284,7 +284,7 @@ namespace HL_FristAidPlatform_SYS
                         txt_RoleName.Text = dt.Rows[0]["RoleName"].ToString();
                         txt_Description.Tag = dt.Rows[0]["GUID"].ToString();
                         txt_Description.Text = dt.Rows[0]["Description"].ToString();
-                        ckb_DeleteFlag.Checked = (dt.Rows[0]["DeleteFlag"].ToString().Trim() == "0") ? true : false;
+                        ckb_DeleteFlag.Checked = dt.Rows[0]["DeleteFlag"].ToString().Trim() == "0";
 
                         //角色权限
                         string roleOperating = dt.Rows[0]["RoleOperating"]?.ToString() ?? "";
@@ -399,7 +399,7 @@ namespace HL_FristAidPlatform_SYS
         {
             if (node.ParentNode != null)
             {
-                bool b = false;
+                bool mixed = false;
                 CheckState state;
                 for (int i = 0; i < node.ParentNode.Nodes.Count; i++)
                 {
@@ -410,11 +410,11 @@ namespace HL_FristAidPlatform_SYS
                     // from the parent's result.
                     if (!check.Equals(state))
                     {
-                        b = !b;
+                        mixed = true;
                         break;
                     }
                 }
-                node.ParentNode.CheckState = b ? CheckState.Indeterminate : check;
+                node.ParentNode.CheckState = mixed ? CheckState.Indeterminate : check;
                 SetCheckedParentNodes(node.ParentNode, check);
             }
         }
@@ -483,10 +483,10 @@ namespace HL_FristAidPlatform_SYS
                 RoleMenuDTO.RoleID = roleID;
                 RoleMenuDTO.DeleteFlag = 0;
                 list.Add(RoleMenuDTO);
-                ClientFactory<T_SYS_RoleMenuDTO> cf = new HttpClientFactory<T_SYS_RoleMenuDTO>();
-                Client<T_SYS_RoleMenuDTO> c = cf.VisitFactory();
-                ListEntity<T_SYS_RoleMenuDTO> ResicT_SYS_RoleMenuDTO = c.Post(postUrl, list);
-                return  ResicT_SYS_RoleMenuDTO.Success;
+                ClientFactory<T_SYS_RoleMenuDTO> factory = new HttpClientFactory<T_SYS_RoleMenuDTO>();
+                Client<T_SYS_RoleMenuDTO> client = factory.VisitFactory();
+                ListEntity<T_SYS_RoleMenuDTO> result = client.Post(postUrl, list);
+                return result.Success;
             }
             catch (Exception ex)
             {
@@ -511,10 +511,10 @@ namespace HL_FristAidPlatform_SYS
                 RoleMenuDTO.MenuID = menuID;
                 RoleMenuDTO.DeleteFlag = 0;
                 list.Add(RoleMenuDTO);
-                ClientFactory<T_SYS_RoleMenuDTO> cf = new HttpClientFactory<T_SYS_RoleMenuDTO>();
-                Client<T_SYS_RoleMenuDTO> c = cf.VisitFactory();
-                ListEntity<T_SYS_RoleMenuDTO> ResicT_SYS_RoleMenuDTO = c.Post(postUrl, list);
-                return ResicT_SYS_RoleMenuDTO.Success;
+                ClientFactory<T_SYS_RoleMenuDTO> factory = new HttpClientFactory<T_SYS_RoleMenuDTO>();
+                Client<T_SYS_RoleMenuDTO> client = factory.VisitFactory();
+                ListEntity<T_SYS_RoleMenuDTO> result = client.Post(postUrl, list);
+                return result.Success;
             }
             catch (Exception ex)
             {
@@ -524,7 +524,7 @@ namespace HL_FristAidPlatform_SYS
         }
 
         // 获取当前选中树主键ID
-        private void GetCheckedKeyID(TreeList treeList, TreeListNode parentNode, string columnFiled, ref List<string> lstCheckedKeyID)
+        private void GetCheckedKeyID(TreeList treeList, TreeListNode parentNode, string columnField, ref List<string> lstCheckedKeyID)
         {
             // Indeterminate counts as granted, so a parent with only some children checked is
             // still saved, which lets the role reach the parent menu that leads to its checked
@@ -536,31 +536,30 @@ namespace HL_FristAidPlatform_SYS
                 {
                     // The key column is cast straight to string, so this throws if the ID column
                     // of the menu table holds a number rather than text.
-                    string userName = (string)parentRow[columnFiled];
-                    if (!lstCheckedKeyID.Contains(userName))
+                    string keyID = (string)parentRow[columnField];
+                    if (!lstCheckedKeyID.Contains(keyID))
                     {
-                        lstCheckedKeyID.Add(userName);
+                        lstCheckedKeyID.Add(keyID);
                     }
                 }
             }
             // Each child is collected by the recursion, so every node is visited once.
             foreach (TreeListNode node in parentNode.Nodes)
             {
-                GetCheckedKeyID(treeList, node, columnFiled, ref lstCheckedKeyID);
+                GetCheckedKeyID(treeList, node, columnField, ref lstCheckedKeyID);
             }
         }
 
         //查找已经选择的菜单
-        private List<string> FindOrigin(TreeList treeList, string columnFiled)
+        private List<string> FindOrigin(TreeList treeList, string columnField)
         {
             List<string> lstCheckedKeyID = new List<string>();
-            lstCheckedKeyID.Clear();
             if (treeList.Nodes.Count > 0)
             {
                 // 遍历所有根节点
                 foreach (TreeListNode parentNode in treeList.Nodes)
                 {
-                    GetCheckedKeyID(treeList, parentNode, columnFiled, ref lstCheckedKeyID);
+                    GetCheckedKeyID(treeList, parentNode, columnField, ref lstCheckedKeyID);
                 }
             }
             return lstCheckedKeyID;
