@@ -63,20 +63,20 @@ namespace HL_FristAidPlatform_SYS
             try
             {
                 string param = string.Empty;
-                string txt_keyWorld = PublicClass.ToString(txt_Key.Text, "");
-                if (!string.IsNullOrEmpty(txt_keyWorld))
+                string keyWord = PublicClass.ToString(txt_Key.Text, "");
+                if (!string.IsNullOrEmpty(keyWord))
                 {
-                    param += "&keyWord=" + Uri.EscapeDataString(txt_keyWorld);
+                    param += "&keyWord=" + Uri.EscapeDataString(keyWord);
                 }
-                string LUEdit_selSystemModuleID = PublicClass.ToString(LUEdit_SelSystemModule.EditValue, "");
-                if (!string.IsNullOrEmpty(LUEdit_selSystemModuleID))
+                string systemModuleID = PublicClass.ToString(LUEdit_SelSystemModule.EditValue, "");
+                if (!string.IsNullOrEmpty(systemModuleID))
                 {
-                    param += "&systemModuleID=" + LUEdit_selSystemModuleID;
+                    param += "&systemModuleID=" + systemModuleID;
                 }
                 // Keyword and module filters are added only when they are not empty, so an empty
                 // filter returns every entry of the requested page.
-                var sqlStr = string.Format("api/admin/T_SYS_Menu?pageIndex={0}&pageSize={1}{2}", curPage, pageSize, param);
-                var dt = DBHelpClass.Get(sqlStr);
+                var url = string.Format("api/admin/T_SYS_Menu?pageIndex={0}&pageSize={1}{2}", curPage, pageSize, param);
+                var dt = DBHelpClass.Get(url);
                 grid_Menu.DataSource = dt;
                 // TotalNumber is read from DBHelpClass after Get, so it reflects the request just
                 // made. It must be read after Get and before the pager is refreshed.
@@ -215,8 +215,8 @@ namespace HL_FristAidPlatform_SYS
                     // Only the first selected row is used. Grid editing is off in the designer, so
                     // a click selects a whole row.
                     int row = grv_Menu.GetSelectedRows()[0];
-                    int Id = Convert.ToInt32((grv_Menu.GetRowCellValue(row, "ID")).ToString());
-                    string MenuName = (grv_Menu.GetRowCellValue(row, "MenuName")).ToString();
+                    int Id = Convert.ToInt32(grv_Menu.GetRowCellValue(row, "ID").ToString());
+                    string MenuName = grv_Menu.GetRowCellValue(row, "MenuName").ToString();
                     // An ID of 0 is treated as "no menu selected".
                     if (Id == 0)
                     {
@@ -236,8 +236,8 @@ namespace HL_FristAidPlatform_SYS
                         string url = "api/admin/T_SYS_Menu/LogicalDelete";
                         var clientFactory = new HttpClientFactory<T_SYS_MenuDTO>();//小工厂
                         var client = clientFactory.VisitFactory(); //方式一:使用泛型
-                        var Indata = client.Post(url, inData);
-                        if (Indata.Success)
+                        var result = client.Post(url, inData);
+                        if (result.Success)
                         {
                             XtraMessageBox.Show("删除菜单成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             PublicClass.EnabledControl(groupM_Detail, true, false);
@@ -264,7 +264,7 @@ namespace HL_FristAidPlatform_SYS
         {
             try
             {
-                if (string.IsNullOrEmpty(txt_MenuName.Text.ToString().Trim()))
+                if (string.IsNullOrEmpty(txt_MenuName.Text.Trim()))
                 {
                     XtraMessageBox.Show("菜单名称不能为空！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     txt_MenuName.Focus();
@@ -304,25 +304,25 @@ namespace HL_FristAidPlatform_SYS
                 // top-level entry with ParentID 0. BindDetail maps 0 back to -1 when loading.
                 model.ParentID = parentID == -1 ? 0 : parentID;
                 model.SystemModuleID = PublicClass.ToInt64(LUEdit_SystemModule.EditValue, 0);
-                model.MenuName = txt_MenuName.Text.ToString().Trim();
-                model.ShortName = txt_ShortName.Text.ToString().Trim();
-                model.DLLName = txt_DLLName.Text.ToString().Trim();
-                model.FunctionName = txt_FunctionName.Text.ToString().Trim();
+                model.MenuName = txt_MenuName.Text.Trim();
+                model.ShortName = txt_ShortName.Text.Trim();
+                model.DLLName = txt_DLLName.Text.Trim();
+                model.FunctionName = txt_FunctionName.Text.Trim();
                 model.Icon = Cur_Icon;
                 // Cur_PicData holds the icon as Base64 text, set by BindDetail or
                 // btn_SelFlie_Click; the server receives the decoded bytes as IconData.
                 model.IconData = Convert.FromBase64String(Cur_PicData);
                 // An empty order box is saved as 0. Text that is not an integer makes
                 // Convert.ToInt32 throw, and the catch below logs it and reports the failed save.
-                model.OrderBy = Convert.ToInt32(txt_OrderBy.Text.ToString().Trim() == "" ? "0" : txt_OrderBy.Text.ToString().Trim());
+                model.OrderBy = Convert.ToInt32(txt_OrderBy.Text.Trim() == "" ? "0" : txt_OrderBy.Text.Trim());
                 // The checkbox means "enabled", so the stored DeleteFlag is its inverse: checked
                 // gives 0 and unchecked gives 1.
                 model.DeleteFlag = ckb_DeleteFlag.Checked ? 0 : 1;
                 inData.Add(model);
                 var clientFactory = new HttpClientFactory<T_SYS_MenuDTO>();//小工厂
                 var client = clientFactory.VisitFactory(); //方式一:使用泛型
-                var Indata = client.Post(url, inData);
-                if (Indata.Success)
+                var result = client.Post(url, inData);
+                if (result.Success)
                 {
                     XtraMessageBox.Show("保存菜单信息成功！\r\n如果您需要使用该菜单功能，请您重新登录系统！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     PublicClass.EnabledControl(groupM_Detail, true, false);
@@ -364,7 +364,7 @@ namespace HL_FristAidPlatform_SYS
                 if (grv_Menu.DataRowCount > 0)
                 {
                     int row = grv_Menu.GetSelectedRows()[0];
-                    long Id = Convert.ToInt64((grv_Menu.GetRowCellValue(row, "ID")).ToString());
+                    long Id = Convert.ToInt64(grv_Menu.GetRowCellValue(row, "ID").ToString());
                     var dt = DBHelpClass.GetDataRow(string.Format("api/admin/T_SYS_Menu/{0}",Id));
                     if (dt != null && dt.Rows.Count > 0)
                     {
@@ -386,12 +386,12 @@ namespace HL_FristAidPlatform_SYS
                         if (!string.IsNullOrEmpty(PublicClass.ToString(dt.Rows[0]["IconData"], "")))
                         {
                             var ms = new MemoryStream(Convert.FromBase64String(dt.Rows[0]["IconData"].ToString()));
-                            var s = Image.FromStream(ms);
+                            var img = Image.FromStream(ms);
                             // The stored image is rescaled to the size of pictureEdit_Icon (32x32
                             // in the designer), so Cur_PicData holds the resized PNG rather than
                             // the original bytes.
-                            Cur_ImageBitmap = new Bitmap(s, pictureEdit_Icon.Width, pictureEdit_Icon.Height);
-                            s.Dispose();
+                            Cur_ImageBitmap = new Bitmap(img, pictureEdit_Icon.Width, pictureEdit_Icon.Height);
+                            img.Dispose();
                             ms.Dispose();
                             pictureEdit_Icon.Image = Cur_ImageBitmap;
                             Cur_Icon = dt.Rows[0]["Icon"].ToString();
@@ -409,7 +409,7 @@ namespace HL_FristAidPlatform_SYS
                             Cur_PicData = "";
                         }
                         txt_OrderBy.Text = dt.Rows[0]["OrderBy"].ToString();
-                        ckb_DeleteFlag.Checked = (dt.Rows[0]["DeleteFlag"].ToString().Trim() == "0") ? true : false;
+                        ckb_DeleteFlag.Checked = dt.Rows[0]["DeleteFlag"].ToString().Trim() == "0";
                     }
                 }
             }
@@ -490,12 +490,11 @@ namespace HL_FristAidPlatform_SYS
                     // ".png" or ".PNG" is accepted; other casings such as ".Png" are rejected.
                     if (fi.Extension == ".png" || fi.Extension == ".PNG")
                     {
-                        string picName = dlg.FileName;
-                        var s = Image.FromFile(picName);
+                        var img = Image.FromFile(dlg.FileName);
                         // The chosen file is scaled to the size of pictureEdit_Icon before it is
                         // encoded, whatever its original dimensions.
-                        Cur_ImageBitmap = new Bitmap(s, pictureEdit_Icon.Width, pictureEdit_Icon.Height);
-                        s.Dispose();
+                        Cur_ImageBitmap = new Bitmap(img, pictureEdit_Icon.Width, pictureEdit_Icon.Height);
+                        img.Dispose();
                         pictureEdit_Icon.Image = Cur_ImageBitmap;
                         Cur_Icon = fi.Name;
                         //转换成png文件流
