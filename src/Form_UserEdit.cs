@@ -134,7 +134,7 @@ namespace HL_FristAidPlatform_SYS
                     radioGroup_PersonnelType.EditValue = dtDetail.Rows[0]["PersonnelType"].ToString();
                     string strIsReceiveMessage = dtDetail.Rows[0]["IsReceiveMessages"].ToString();
 
-                    ck_IsReceiveMessages.Checked = strIsReceiveMessage == "0" ? true : (strIsReceiveMessage == "1" ? false: false);
+                    ck_IsReceiveMessages.Checked = strIsReceiveMessage == "0";
                 }
             }
             catch (Exception ex)
@@ -171,8 +171,8 @@ namespace HL_FristAidPlatform_SYS
             try
             {
                 string hospital_guid = PublicClass.ToString(LUEdit_Hospital.EditValue, "");
-                string strSql = string.Format("/api/admin/T_SYS_Departments/GetListByHospitalGuid?hospitalGuid={0}", hospital_guid);
-                DataTable dtDpts = DBHelpClass.Get(strSql);
+                string url = string.Format("/api/admin/T_SYS_Departments/GetListByHospitalGuid?hospitalGuid={0}", hospital_guid);
+                DataTable dtDpts = DBHelpClass.Get(url);
                 PublicClass.SetLookUpList(LUEdit_Departments, dtDpts, "ID", "DepartmentName", true, "请选择");
             }
             catch (Exception ex) { PublicClass.WriteErrorLog(this.Text, "绑定科室：\r\n" + ex); }
@@ -257,7 +257,7 @@ namespace HL_FristAidPlatform_SYS
                 string apiUrl = string.Empty;
 
                 //验证
-                if (string.IsNullOrEmpty(txt_LoginName.Text.ToString().Trim()))
+                if (string.IsNullOrEmpty(txt_LoginName.Text.Trim()))
                 {
                     XtraMessageBox.Show("登录名不能为空，请填写！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     txt_LoginName.Focus();
@@ -266,30 +266,30 @@ namespace HL_FristAidPlatform_SYS
 
                 if (Flag == 1)
                 {
-                    apiUrl = string.Format("api/admin/T_SYS_User/CheckIsExist?loginName={0}&flag=1", Uri.EscapeDataString(txt_LoginName.Text.ToString().Trim()));
+                    apiUrl = string.Format("api/admin/T_SYS_User/CheckIsExist?loginName={0}&flag=1", Uri.EscapeDataString(txt_LoginName.Text.Trim()));
                 }
                 else if (Flag == 2)
                 {
-                    apiUrl = string.Format("api/admin/T_SYS_User/CheckIsExist?userId={0}&loginName={1}&flag=2", Convert.ToInt64(txt_LoginName.Tag.ToString()), Uri.EscapeDataString(txt_LoginName.Text.ToString().Trim()));
+                    apiUrl = string.Format("api/admin/T_SYS_User/CheckIsExist?userId={0}&loginName={1}&flag=2", Convert.ToInt64(txt_LoginName.Tag.ToString()), Uri.EscapeDataString(txt_LoginName.Text.Trim()));
                 }
 
                 DataTable dtUser = DBHelpClass.Get(apiUrl);
 
                 if (dtUser != null && dtUser.Rows.Count > 0)
                 {
-                    XtraMessageBox.Show(string.Format("登录名【{0}】已存在！请更换其他登录名！", txt_LoginName.Text.ToString().Trim()), "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    XtraMessageBox.Show(string.Format("登录名【{0}】已存在！请更换其他登录名！", txt_LoginName.Text.Trim()), "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     txt_LoginName.Focus();
                     return;
                 }
 
-                if (string.IsNullOrEmpty(txt_FullName.Text.ToString().Trim()))
+                if (string.IsNullOrEmpty(txt_FullName.Text.Trim()))
                 {
                     XtraMessageBox.Show("姓名不能为空，请填写！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     txt_FullName.Focus();
                     return;
                 }
 
-                if (string.IsNullOrEmpty(txt_WorkNumber.Text.ToString().Trim()))
+                if (string.IsNullOrEmpty(txt_WorkNumber.Text.Trim()))
                 {
                     XtraMessageBox.Show("工号不能为空，请填写！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     txt_WorkNumber.Focus();
@@ -333,31 +333,31 @@ namespace HL_FristAidPlatform_SYS
                     return;
                 }
 
-                List<T_SYS_UserDTO> apires1 = new List<T_SYS_UserDTO>();
+                List<T_SYS_UserDTO> list = new List<T_SYS_UserDTO>();
                 T_SYS_UserDTO item = new T_SYS_UserDTO();
                 if (Flag == 1)
                 {
-                    apiUrl = string.Format("api/admin/T_SYS_User");
+                    apiUrl = "api/admin/T_SYS_User";
                     item.GUID = Guid.NewGuid().ToString();
                     item.CreationDate = PublicClass.DateTimeNow();
                     item.CreatorID = Information.User.ID;
                     item.Creator = Information.User.FullName;
-                    item.Password = EncryptClass.EncryptDES(txt_Password.Text.ToString().Trim());
+                    item.Password = EncryptClass.EncryptDES(txt_Password.Text.Trim());
                     item.IsOnline = 1;
                 }
                 else
                 {
-                    apiUrl = string.Format("api/admin/T_SYS_User/UpdateInfo");
+                    apiUrl = "api/admin/T_SYS_User/UpdateInfo";
                     item.ID = PublicClass.ToInt64(txt_LoginName.Tag, 0);
                     item.EditTime = PublicClass.DateTimeNow();
                     item.EditorID = Information.User.ID;
                     item.Editor = Information.User.FullName;
-                    item.Password = txt_Password.Text.ToString().Trim();
+                    item.Password = txt_Password.Text.Trim();
                 }
-                item.LoginName = txt_LoginName.Text.ToString().Trim();
-                item.WorkNumber = txt_WorkNumber.Text.ToString().Trim();
-                item.FullName = txt_FullName.Text.ToString().Trim();
-                item.MobilePhone = txt_MobilePhone.Text.ToString().Trim();
+                item.LoginName = txt_LoginName.Text.Trim();
+                item.WorkNumber = txt_WorkNumber.Text.Trim();
+                item.FullName = txt_FullName.Text.Trim();
+                item.MobilePhone = txt_MobilePhone.Text.Trim();
                 item.DepartmentsID = PublicClass.ToInt32(LUEdit_Departments.EditValue, 0);
                 item.PositionID = PublicClass.ToInt32(LUEdit_Position.EditValue, 0);
                 item.Portrait = Convert.FromBase64String(Cur_PicData);
@@ -365,31 +365,31 @@ namespace HL_FristAidPlatform_SYS
                 item.ElectronicSignature = Convert.FromBase64String(Cur_PicData_ElectronicSignature);
                 item.DeleteFlag = 0;
                 item.IsReceiveMessages = ck_IsReceiveMessages.Checked ? 0 : 1;
-                apires1.Add(item);
+                list.Add(item);
 
                 ClientFactory<T_SYS_UserDTO> httpClientFactory = new HttpClientFactory<T_SYS_UserDTO>();
                 Client<T_SYS_UserDTO> httpClient = httpClientFactory.VisitFactory();
-                ListEntity<T_SYS_UserDTO> res = httpClient.Post(apiUrl, apires1);
+                ListEntity<T_SYS_UserDTO> res = httpClient.Post(apiUrl, list);
                 if (res.Success)
                 {
                     long userID = item.ID;
 
                     if (Flag == 1)
                     {
-                        DataTable dtUser1 = DBHelpClass.Get(string.Format("api/admin/T_SYS_User/GetByGuid?guid={0}", item.GUID));
-                        if (dtUser1 != null && dtUser1.Rows.Count > 0)
+                        DataTable dtNewUser = DBHelpClass.Get(string.Format("api/admin/T_SYS_User/GetByGuid?guid={0}", item.GUID));
+                        if (dtNewUser != null && dtNewUser.Rows.Count > 0)
                         {
-                            userID = PublicClass.ToInt64(dtUser1.Rows[0]["id"], 0);
+                            userID = PublicClass.ToInt64(dtNewUser.Rows[0]["id"], 0);
                         }
                     }
 
 
                     if (SaveUserHospital(userID, hospitalGUID))
-                      XtraMessageBox.Show("保存用户信息成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        XtraMessageBox.Show("保存用户信息成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     else
-                      XtraMessageBox.Show("保存用户所属院区失败，请稍后重试！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                      this.DialogResult = DialogResult.OK;
-                      this.Close();
+                        XtraMessageBox.Show("保存用户所属院区失败，请稍后重试！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.DialogResult = DialogResult.OK;
+                    this.Close();
                 }
                 else
                 {
@@ -414,8 +414,7 @@ namespace HL_FristAidPlatform_SYS
                 if (ofd.ShowDialog() == DialogResult.OK)
                 {
                     FileInfo fileInfo = new FileInfo(ofd.FileName);
-                    string path = ofd.FileName;
-                    Image img = Image.FromFile(path);
+                    Image img = Image.FromFile(ofd.FileName);
                     Cur_ImageBitmap = new Bitmap(img, this.pictureEdit_Portrait.Width, this.pictureEdit_Portrait.Height);
                     img.Dispose();
 
@@ -447,8 +446,7 @@ namespace HL_FristAidPlatform_SYS
                 if (ofd.ShowDialog() == DialogResult.OK)
                 {
                     FileInfo fileInfo = new FileInfo(ofd.FileName);
-                    string path = ofd.FileName;
-                    Image img = Image.FromFile(path);
+                    Image img = Image.FromFile(ofd.FileName);
                     Cur_ImageBitmap_ElectronicSignature = new Bitmap(img, this.pictureEdit_ElectronicSignature.Width, this.pictureEdit_ElectronicSignature.Height);
                     img.Dispose();
 
@@ -479,9 +477,9 @@ namespace HL_FristAidPlatform_SYS
                     {
                         if (!string.IsNullOrEmpty(Frm.RoleIDs.Trim()))
                         {
-                            List<T_SYS_UserRoleDTO> apires1 = new List<T_SYS_UserRoleDTO>();
+                            List<T_SYS_UserRoleDTO> list = new List<T_SYS_UserRoleDTO>();
                             T_SYS_UserRoleDTO item = new T_SYS_UserRoleDTO();
-                            string apiUrl = string.Format("api/admin/T_SYS_UserRole");
+                            string apiUrl = "api/admin/T_SYS_UserRole";
                             item.GUID = Guid.NewGuid().ToString();
                             item.RoleID = Convert.ToInt64(Frm.RoleIDs);
                             item.UserID = Cur_UserID;
@@ -492,11 +490,11 @@ namespace HL_FristAidPlatform_SYS
                             item.Editor = Information.User.FullName;
                             item.EditTime = PublicClass.DateTimeNow();
                             item.DeleteFlag = 0;
-                            apires1.Add(item);
+                            list.Add(item);
 
                             ClientFactory<T_SYS_UserRoleDTO> httpClientFactory = new HttpClientFactory<T_SYS_UserRoleDTO>();
                             Client<T_SYS_UserRoleDTO> httpClient = httpClientFactory.VisitFactory();
-                            ListEntity<T_SYS_UserRoleDTO> res = httpClient.Post(apiUrl, apires1);
+                            ListEntity<T_SYS_UserRoleDTO> res = httpClient.Post(apiUrl, list);
                             if (!res.Success) XtraMessageBox.Show("添加角色失败，请稍后重试！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             BindRole();
                         }
@@ -526,16 +524,16 @@ namespace HL_FristAidPlatform_SYS
 
                     if (!string.IsNullOrEmpty(guid.Trim()))
                     {
-                        List<T_SYS_UserRoleDTO> apires1 = new List<T_SYS_UserRoleDTO>();
+                        List<T_SYS_UserRoleDTO> list = new List<T_SYS_UserRoleDTO>();
                         T_SYS_UserRoleDTO item = new T_SYS_UserRoleDTO();
-                        string apiUrl = string.Format("api/admin/T_SYS_UserRole/LogicalDelete");
+                        string apiUrl = "api/admin/T_SYS_UserRole/LogicalDelete";
                         item.GUID = guid;
                         item.DeleteFlag = 1;
-                        apires1.Add(item);
+                        list.Add(item);
 
                         ClientFactory<T_SYS_UserRoleDTO> httpClientFactory = new HttpClientFactory<T_SYS_UserRoleDTO>();
                         Client<T_SYS_UserRoleDTO> httpClient = httpClientFactory.VisitFactory();
-                        ListEntity<T_SYS_UserRoleDTO> res = httpClient.Post(apiUrl, apires1);
+                        ListEntity<T_SYS_UserRoleDTO> res = httpClient.Post(apiUrl, list);
                         if (res.Success)
                         {
                             XtraMessageBox.Show("删除用户所属角色成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -560,7 +558,7 @@ namespace HL_FristAidPlatform_SYS
             {
                 string apiUrl = string.Empty;
 
-                List<T_SYS_UserHospitalDTO> apires1 = new List<T_SYS_UserHospitalDTO>();
+                List<T_SYS_UserHospitalDTO> list = new List<T_SYS_UserHospitalDTO>();
                 T_SYS_UserHospitalDTO item = new T_SYS_UserHospitalDTO();
 
                 if (userID > 0 && !string.IsNullOrEmpty(hospitalGUID))
@@ -577,7 +575,7 @@ namespace HL_FristAidPlatform_SYS
                         }
                     }
 
-                    apiUrl = string.Format("api/admin/T_SYS_UserHospital");
+                    apiUrl = "api/admin/T_SYS_UserHospital";
                     item.GUID = Guid.NewGuid().ToString();
                     item.HospitalGUID = hospitalGUID;
 
@@ -589,11 +587,11 @@ namespace HL_FristAidPlatform_SYS
                     item.Editor = Information.User.FullName;
                     item.EditTime = PublicClass.DateTimeNow();
                     item.DeleteFlag = 0;
-                    apires1.Add(item);
+                    list.Add(item);
 
                     ClientFactory<T_SYS_UserHospitalDTO> httpClientFactory = new HttpClientFactory<T_SYS_UserHospitalDTO>();
                     Client<T_SYS_UserHospitalDTO> httpClient = httpClientFactory.VisitFactory();
-                    ListEntity<T_SYS_UserHospitalDTO> res = httpClient.Post(apiUrl, apires1);
+                    ListEntity<T_SYS_UserHospitalDTO> res = httpClient.Post(apiUrl, list);
 
                     return res.Success;
                 }
@@ -647,17 +645,17 @@ namespace HL_FristAidPlatform_SYS
                         if (!string.IsNullOrEmpty(guid.Trim()))
                         {
 
-                            List<T_SYS_UserHospitalDTO> apires1 = new List<T_SYS_UserHospitalDTO>();
+                            List<T_SYS_UserHospitalDTO> list = new List<T_SYS_UserHospitalDTO>();
                             T_SYS_UserHospitalDTO item = new T_SYS_UserHospitalDTO();
 
-                            string apiUrl = string.Format("api/admin/T_SYS_UserHospital/LogicalDelete");
+                            string apiUrl = "api/admin/T_SYS_UserHospital/LogicalDelete";
                             item.GUID = guid;
                             item.DeleteFlag = 1;
-                            apires1.Add(item);
+                            list.Add(item);
 
                             ClientFactory<T_SYS_UserHospitalDTO> httpClientFactory = new HttpClientFactory<T_SYS_UserHospitalDTO>();
                             Client<T_SYS_UserHospitalDTO> httpClient = httpClientFactory.VisitFactory();
-                            ListEntity<T_SYS_UserHospitalDTO> res = httpClient.Post(apiUrl, apires1);
+                            ListEntity<T_SYS_UserHospitalDTO> res = httpClient.Post(apiUrl, list);
                             if (res.Success)
                             {
                                 XtraMessageBox.Show("删除用户所属院区权限成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -676,7 +674,7 @@ namespace HL_FristAidPlatform_SYS
 
         private void Form_UserEdit_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.S && e.Control == true)
+            if (e.KeyCode == Keys.S && e.Control)
             {
                 btn_Save_Click(null, null);
             }
