@@ -117,7 +117,7 @@ namespace HL_FristAidPlatform_SYS
                 // by SetLookUpList is selected, and the query treats -1 as "all genders".
                 int gender = PublicClass.ToInt32(lookUpEdit_SelGender.EditValue, -1);
                 // The keyword is escaped, so characters such as '&' or '#' stay part of the search text.
-                string keyWord = Uri.EscapeDataString(txt_Key.Text.ToString().Trim());
+                string keyWord = Uri.EscapeDataString(txt_Key.Text.Trim());
 
                 // curPage is 1-based, matching the initial value of the curPage field. The pager
                 // is refreshed with the total that DBHelpClass.TotalNumber holds after this same
@@ -202,8 +202,8 @@ namespace HL_FristAidPlatform_SYS
             {
                 // The first selected row is used. Nothing is done when the grid is empty, and a
                 // button click with no row selected does not open the edit form.
-                int ptr = grv_User.GetSelectedRows()[0];
-                long id = Convert.ToInt64(grv_User.GetRowCellValue(ptr, "ID").ToString());
+                int rowHandle = grv_User.GetSelectedRows()[0];
+                long id = Convert.ToInt64(grv_User.GetRowCellValue(rowHandle, "ID").ToString());
                 Form_UserEdit f = new Form_UserEdit(2, id);
                 if (f.ShowDialog() == DialogResult.OK)
                 {
@@ -224,9 +224,9 @@ namespace HL_FristAidPlatform_SYS
             {
                 if (grv_User.DataRowCount > 0)
                 {
-                    int ptr = grv_User.GetSelectedRows()[0];
-                    long id = Convert.ToInt64(grv_User.GetRowCellValue(ptr, "ID").ToString());
-                    string loginName = grv_User.GetRowCellValue(ptr, "LoginName").ToString();
+                    int rowHandle = grv_User.GetSelectedRows()[0];
+                    long id = Convert.ToInt64(grv_User.GetRowCellValue(rowHandle, "ID").ToString());
+                    string loginName = grv_User.GetRowCellValue(rowHandle, "LoginName").ToString();
                     // A row ID of 0 is treated as "no user chosen".
                     if (id == 0)
                     {
@@ -236,17 +236,17 @@ namespace HL_FristAidPlatform_SYS
                     if (XtraMessageBox.Show(string.Format("确定要删除用户【{0}】？", loginName), "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         List<T_SYS_UserDTO> datas = new List<T_SYS_UserDTO>();
-                        T_SYS_UserDTO t = new T_SYS_UserDTO();
+                        T_SYS_UserDTO item = new T_SYS_UserDTO();
 
-                        string resultUrl = "api/admin/T_SYS_User/LogicalDelete";
-                        t.ID = id;
+                        string postUrl = "api/admin/T_SYS_User/LogicalDelete";
+                        item.ID = id;
                         // Users are deleted logically. Only the ID and DeleteFlag=1 are posted, in
                         // a one-item list.
-                        t.DeleteFlag = 1;
-                        datas.Add(t);
-                        ClientFactory<T_SYS_UserDTO> sendMsg = new HttpClientFactory<T_SYS_UserDTO>();
-                        Client<T_SYS_UserDTO> client = sendMsg.VisitFactory();
-                        ListEntity<T_SYS_UserDTO> result = client.Post(resultUrl, datas);
+                        item.DeleteFlag = 1;
+                        datas.Add(item);
+                        ClientFactory<T_SYS_UserDTO> factory = new HttpClientFactory<T_SYS_UserDTO>();
+                        Client<T_SYS_UserDTO> client = factory.VisitFactory();
+                        ListEntity<T_SYS_UserDTO> result = client.Post(postUrl, datas);
                         if (result.Success)
                         {
                             XtraMessageBox.Show("删除用户成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -286,13 +286,13 @@ namespace HL_FristAidPlatform_SYS
             {
                 if (grv_User.DataRowCount > 0)
                 {
-                    int ptr = grv_User.GetSelectedRows()[0];
+                    int rowHandle = grv_User.GetSelectedRows()[0];
                     // Cur_UserId is only changed here. It stays at the last clicked user while the
                     // user grid is reloaded or paged, and Save and the platform filter both act on
                     // it.
                     // Another user clears and locks the account editors, so a link opened for the
                     // previous user is not saved for this one.
-                    long userId = PublicClass.ToInt64(grv_User.GetRowCellValue(ptr, "ID"), 0);
+                    long userId = PublicClass.ToInt64(grv_User.GetRowCellValue(rowHandle, "ID"), 0);
                     if (userId != Cur_UserId) RereadOnly(true, true);
                     Cur_UserId = userId;
                     // 列表绑定数据
@@ -351,9 +351,9 @@ namespace HL_FristAidPlatform_SYS
             {
                 if (grv_MatchCentre.DataRowCount > 0)
                 {
-                    int ptr = grv_MatchCentre.GetSelectedRows()[0];
-                    string guid = PublicClass.ToString(grv_MatchCentre.GetRowCellValue(ptr, "GUID"), "");
-                    string centreUser = PublicClass.ToString(grv_MatchCentre.GetRowCellValue(ptr, "CentreUser"), "");
+                    int rowHandle = grv_MatchCentre.GetSelectedRows()[0];
+                    string guid = PublicClass.ToString(grv_MatchCentre.GetRowCellValue(rowHandle, "GUID"), "");
+                    string centreUser = PublicClass.ToString(grv_MatchCentre.GetRowCellValue(rowHandle, "CentreUser"), "");
                     if (string.IsNullOrEmpty(guid))
                     {
                         XtraMessageBox.Show("请先选择要删除的对应账号！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -362,15 +362,15 @@ namespace HL_FristAidPlatform_SYS
                     if (XtraMessageBox.Show(string.Format("确定要删除对应账号【{0}】？", centreUser), "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         List<T_SYS_UserMatchCentreDTO> datas = new List<T_SYS_UserMatchCentreDTO>();
-                        T_SYS_UserMatchCentreDTO t = new T_SYS_UserMatchCentreDTO();
+                        T_SYS_UserMatchCentreDTO item = new T_SYS_UserMatchCentreDTO();
 
-                        string resultUrl = "api/admin/T_SYS_UserMatchCentre/LogicalDelete";
-                        t.GUID = guid;
-                        t.DeleteFlag = 1;
-                        datas.Add(t);
-                        ClientFactory<T_SYS_UserMatchCentreDTO> sendMsg = new HttpClientFactory<T_SYS_UserMatchCentreDTO>();
-                        Client<T_SYS_UserMatchCentreDTO> client = sendMsg.VisitFactory();
-                        ListEntity<T_SYS_UserMatchCentreDTO> result = client.Post(resultUrl, datas);
+                        string postUrl = "api/admin/T_SYS_UserMatchCentre/LogicalDelete";
+                        item.GUID = guid;
+                        item.DeleteFlag = 1;
+                        datas.Add(item);
+                        ClientFactory<T_SYS_UserMatchCentreDTO> factory = new HttpClientFactory<T_SYS_UserMatchCentreDTO>();
+                        Client<T_SYS_UserMatchCentreDTO> client = factory.VisitFactory();
+                        ListEntity<T_SYS_UserMatchCentreDTO> result = client.Post(postUrl, datas);
                         if (result.Success)
                         {
                             XtraMessageBox.Show("删除对应账号成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -416,7 +416,7 @@ namespace HL_FristAidPlatform_SYS
                     lookUp_SystemModuleID.Focus();
                     return;
                 }
-                if (string.IsNullOrEmpty(txt_CentreUser.Text.ToString().Trim()))
+                if (string.IsNullOrEmpty(txt_CentreUser.Text.Trim()))
                 {
                     XtraMessageBox.Show("对应账号名不能为空！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     txt_CentreUser.Focus();
@@ -440,45 +440,45 @@ namespace HL_FristAidPlatform_SYS
                     }
                 }
                 List<T_SYS_UserMatchCentreDTO> datas = new List<T_SYS_UserMatchCentreDTO>();
-                T_SYS_UserMatchCentreDTO t = new T_SYS_UserMatchCentreDTO();
+                T_SYS_UserMatchCentreDTO item = new T_SYS_UserMatchCentreDTO();
 
-                string resultUrl = string.Empty;
+                string postUrl = string.Empty;
                 // A non-empty detail table means a row was loaded by BindDetail_MatchCentre, so
                 // this is an update. The GUID comes from txt_CentreUser.Tag, which
                 // BindDetail_MatchCentre sets at the same time as the table; the two must stay in
                 // step or the wrong row is updated.
                 if (Cur_UserMatchCentreDT != null && Cur_UserMatchCentreDT.Rows.Count > 0)
                 {
-                    resultUrl = "/api/admin/T_SYS_UserMatchCentre/UpdateNotNullColumns";
-                    t.GUID = txt_CentreUser.Tag.ToString();
+                    postUrl = "/api/admin/T_SYS_UserMatchCentre/UpdateNotNullColumns";
+                    item.GUID = txt_CentreUser.Tag.ToString();
                     // DeleteFlag and CreatorID are carried over from the loaded row so the update
                     // keeps them. CreatorID goes through ToInt32 and falls back to 0 when the
                     // column is missing or null.
-                    t.DeleteFlag = PublicClass.ToInt32(Cur_UserMatchCentreDT.Rows[0]["DeleteFlag"], 0);
-                    t.CreatorID = PublicClass.ToInt32(Cur_UserMatchCentreDT.Rows[0]["CreatorID"], 0);
-                    t.EditorID = Information.User.ID;
-                    t.Editor = Information.User.FullName;
-                    t.EditTime = PublicClass.DateTimeNow();
+                    item.DeleteFlag = PublicClass.ToInt32(Cur_UserMatchCentreDT.Rows[0]["DeleteFlag"], 0);
+                    item.CreatorID = PublicClass.ToInt32(Cur_UserMatchCentreDT.Rows[0]["CreatorID"], 0);
+                    item.EditorID = Information.User.ID;
+                    item.Editor = Information.User.FullName;
+                    item.EditTime = PublicClass.DateTimeNow();
                 }
                 else
                 {
-                    resultUrl = "api/admin/T_SYS_UserMatchCentre/AddNotNullColumns";
-                    t.GUID = Guid.NewGuid().ToString();
-                    t.DeleteFlag = 0;
-                    t.CreatorID = Information.User.ID;
-                    t.Creator = Information.User.FullName;
-                    t.CreationDate = PublicClass.DateTimeNow();
+                    postUrl = "api/admin/T_SYS_UserMatchCentre/AddNotNullColumns";
+                    item.GUID = Guid.NewGuid().ToString();
+                    item.DeleteFlag = 0;
+                    item.CreatorID = Information.User.ID;
+                    item.Creator = Information.User.FullName;
+                    item.CreationDate = PublicClass.DateTimeNow();
                 }
                 // The platform ID is read from the lookup as a number. It was already checked
                 // above to be different from "-1".
-                t.SystemModuleID = PublicClass.ToInt64(lookUp_SystemModuleID.EditValue, 0);
-                t.UserID = Cur_UserId;
-                t.CentreUser = txt_CentreUser.Text.Trim();
-                t.Remark = txt_Remark.Text.Trim();
-                datas.Add(t);
-                ClientFactory<T_SYS_UserMatchCentreDTO> sendMsg = new HttpClientFactory<T_SYS_UserMatchCentreDTO>();
-                Client<T_SYS_UserMatchCentreDTO> client = sendMsg.VisitFactory();
-                ListEntity<T_SYS_UserMatchCentreDTO> result = client.Post(resultUrl, datas);
+                item.SystemModuleID = PublicClass.ToInt64(lookUp_SystemModuleID.EditValue, 0);
+                item.UserID = Cur_UserId;
+                item.CentreUser = txt_CentreUser.Text.Trim();
+                item.Remark = txt_Remark.Text.Trim();
+                datas.Add(item);
+                ClientFactory<T_SYS_UserMatchCentreDTO> factory = new HttpClientFactory<T_SYS_UserMatchCentreDTO>();
+                Client<T_SYS_UserMatchCentreDTO> client = factory.VisitFactory();
+                ListEntity<T_SYS_UserMatchCentreDTO> result = client.Post(postUrl, datas);
                 if (result.Success)
                 {
                     XtraMessageBox.Show("保存对应账号成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -488,8 +488,8 @@ namespace HL_FristAidPlatform_SYS
                     btn_MatchCentre_Add.Enabled = true;
                     btn_MatchCentre_Update.Enabled = true;
                     // After saving, the saved link is selected again by GUID. This works for both
-                    // add and update, because t.GUID was set in either case.
-                    PublicClass.LocationForGridView(grv_MatchCentre, t.GUID, 0);
+                    // add and update, because item.GUID was set in either case.
+                    PublicClass.LocationForGridView(grv_MatchCentre, item.GUID, 0);
                 }
                 else
                 {
@@ -548,8 +548,8 @@ namespace HL_FristAidPlatform_SYS
                     // 对应账号可编辑控制
                     RereadOnly(true, false);
 
-                    int ptr = grv_MatchCentre.GetSelectedRows()[0];
-                    string guid = PublicClass.ToString(grv_MatchCentre.GetRowCellValue(ptr, "GUID"), "");
+                    int rowHandle = grv_MatchCentre.GetSelectedRows()[0];
+                    string guid = PublicClass.ToString(grv_MatchCentre.GetRowCellValue(rowHandle, "GUID"), "");
                     // This reloads the full row from the server by GUID instead of reading the
                     // grid, because the grid shows only platform and account name, while the
                     // update also needs DeleteFlag, CreatorID and Remark.
@@ -616,16 +616,16 @@ namespace HL_FristAidPlatform_SYS
         /// <summary>
         /// 对应账号可编辑控制
         /// </summary>
-        /// <param name="isbool">是否只读</param>
+        /// <param name="readOnly">是否只读</param>
         /// <param name="isClear">是否清空数据</param>
-        private void RereadOnly(bool isbool, bool isClear)
+        private void RereadOnly(bool readOnly, bool isClear)
         {
-            // isbool applies to all three editors together. isClear is independent of it, so Add
+            // readOnly applies to all three editors together. isClear is independent of it, so Add
             // opens empty editors that can be edited, and after a save or delete the editors are
             // empty and locked.
-            lookUp_SystemModuleID.ReadOnly = isbool;
-            txt_CentreUser.ReadOnly = isbool;
-            txt_Remark.ReadOnly = isbool;
+            lookUp_SystemModuleID.ReadOnly = readOnly;
+            txt_CentreUser.ReadOnly = readOnly;
+            txt_Remark.ReadOnly = readOnly;
             if (isClear)
             {
                 // "-1" matches no entry, so the lookup shows its empty text. Save treats this
