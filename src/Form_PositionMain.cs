@@ -95,7 +95,7 @@ namespace HL_FristAidPlatform_SYS
             {
                 // The keyword is trimmed and URL-encoded. A new keyword resets the page to 1 in
                 // txt_Key_TextChanged.
-                string url = string.Format("api/admin/T_SYS_Position?pageIndex={0}&pageSize={1}&keyWord={2}", curPage, pageSize, Uri.EscapeDataString(txt_Key.Text.ToString().Trim()));
+                string url = string.Format("api/admin/T_SYS_Position?pageIndex={0}&pageSize={1}&keyWord={2}", curPage, pageSize, Uri.EscapeDataString(txt_Key.Text.Trim()));
                 DataTable dt = DBHelpClass.Get(url);
 
                 grid_Position.DataSource = dt;
@@ -211,7 +211,7 @@ namespace HL_FristAidPlatform_SYS
         {
             try
             {
-                if (string.IsNullOrEmpty(this.txt_PositionName.Text.ToString().Trim()))
+                if (string.IsNullOrEmpty(this.txt_PositionName.Text.Trim()))
                 {
                     XtraMessageBox.Show("职位名称不能为空！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     this.txt_PositionName.Focus();
@@ -251,15 +251,15 @@ namespace HL_FristAidPlatform_SYS
                 }
 
                 position.HospitalID = PublicClass.ToInt32(LUEdit_Hospital.EditValue, -1);
-                position.PositionName = this.txt_PositionName.Text.ToString().Trim();
+                position.PositionName = this.txt_PositionName.Text.Trim();
                 // The checkbox means "enabled", so the stored flag is inverted: checked saves
                 // DeleteFlag 0 and unchecked saves 1. BindDetail reads it back the same way.
-                position.DeleteFlag = this.ckb_DeleteFlag.Checked == true ? 0 : 1;
-                position.Description = this.txt_Description.Text.ToString();
+                position.DeleteFlag = this.ckb_DeleteFlag.Checked ? 0 : 1;
+                position.Description = this.txt_Description.Text;
                 // An empty sort order falls back to 0. The mask allows digits only, but a number
                 // beyond the int range makes Convert.ToInt32 throw, and the failed save is then
                 // logged and reported.
-                position.OrderBy = Convert.ToInt32(this.txt_OrderBy.Text.ToString().Trim() == "" ? "0" : this.txt_OrderBy.Text.ToString().Trim());
+                position.OrderBy = Convert.ToInt32(this.txt_OrderBy.Text.Trim() == "" ? "0" : this.txt_OrderBy.Text.Trim());
                 positions.Add(position);
 
                 ClientFactory<T_SYS_PositionDTO> factory = new HttpClientFactory<T_SYS_PositionDTO>();
@@ -333,7 +333,7 @@ namespace HL_FristAidPlatform_SYS
                         this.txt_OrderBy.Text = dt.Rows[0]["OrderBy"].ToString();
                         // The string "0" means enabled. Any other value, including an empty one,
                         // leaves the box unchecked.
-                        this.ckb_DeleteFlag.Checked = dt.Rows[0]["DeleteFlag"].ToString().Trim() == "0" ? true : false;
+                        this.ckb_DeleteFlag.Checked = dt.Rows[0]["DeleteFlag"].ToString().Trim() == "0";
                     }
                 }
             }

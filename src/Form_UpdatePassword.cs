@@ -22,14 +22,14 @@ namespace HL_FristAidPlatform_SYS
 
         private void btn_OK_Click(object sender, EventArgs e)
         {
-            string password = txt_NewPassword.Text.ToString().Trim();
+            string password = txt_NewPassword.Text.Trim();
             if (string.IsNullOrEmpty(password))
             {
                 XtraMessageBox.Show("新密码不能为空，请填写！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txt_NewPassword.Focus();
                 return;
             }
-            if (password != txt_ConfirmPassword.Text.ToString().Trim())
+            if (password != txt_ConfirmPassword.Text.Trim())
             {
                 XtraMessageBox.Show("两次输入的密码不一致，请重新输入！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txt_ConfirmPassword.Focus();
