@@ -177,7 +177,7 @@ namespace ApiServer
                 case "get api/admin/t_sys_systemmodule/": return List("T_SYS_SystemModule", q, null, Eq(q, "IsOpen", "isOpen"));
                 case "get api/admin/t_sys_systemmodule/getishavetimeaxislist": return List("T_SYS_SystemModule", q, null, Eq(q, "IsHaveTimeAxis", "isHaveTimeAxis"));
 
-                case "get api/admin/t_sys_menu/": return List("T_SYS_Menu", q, MenuNames, Kw(q, "MenuName", "ShortName"), Eq(q, "SystemModuleID", "systemModuleID", optional: true));
+                case "get api/admin/t_sys_menu/": return List("T_SYS_Menu", q, MenuNames, KeywordFilter(q, "MenuName", "ShortName"), Eq(q, "SystemModuleID", "systemModuleID", optional: true));
                 case "get api/admin/t_sys_menu/{id}": return One("T_SYS_Menu", "ID", id);
                 case "get api/admin/t_sys_menu/getlistbysystemmoduleid": return List("T_SYS_Menu", q, null, Eq(q, "SystemModuleID", "systemModuleID"));
                 case "get api/admin/t_sys_menu/getlist": return List("T_SYS_Menu", q, null);
@@ -185,7 +185,7 @@ namespace ApiServer
                 case "post api/admin/t_sys_menu/update": return Update("T_SYS_Menu", body);
                 case "post api/admin/t_sys_menu/logicaldelete": return LogicalDelete("T_SYS_Menu", body);
 
-                case "get api/admin/t_sys_position/": return List("T_SYS_Position", q, r => r["HospitalName"] = Name("T_Base_Hospital", "ID", r["HospitalID"], "Name"), Kw(q, "PositionName", "Description"));
+                case "get api/admin/t_sys_position/": return List("T_SYS_Position", q, r => r["HospitalName"] = Name("T_Base_Hospital", "ID", r["HospitalID"], "Name"), KeywordFilter(q, "PositionName", "Description"));
                 case "get api/admin/t_sys_position/{id}": return One("T_SYS_Position", "ID", id);
                 case "get api/admin/t_sys_position/getlist": return List("T_SYS_Position", q, null);
                 case "post api/admin/t_sys_position/": return Insert("T_SYS_Position", body);
@@ -196,7 +196,7 @@ namespace ApiServer
                 case "get api/admin/t_sys_departments/getlistbyhospitalguid": return List("T_SYS_Departments", q, null, Eq(q, "HospitalGUID", "hospitalGuid"));
                 case "get api/base/t_base_gender/getlist": return List("T_Base_Gender", q, null);
 
-                case "get api/admin/t_sys_role/": return List("T_SYS_Role", q, null, Kw(q, "RoleName", "Description"));
+                case "get api/admin/t_sys_role/": return List("T_SYS_Role", q, null, KeywordFilter(q, "RoleName", "Description"));
                 case "get api/admin/t_sys_role/{id}": return One("T_SYS_Role", "ID", id);
                 case "post api/admin/t_sys_role/": return Insert("T_SYS_Role", body);
                 case "post api/admin/t_sys_role/update": return Update("T_SYS_Role", body);
@@ -204,10 +204,10 @@ namespace ApiServer
 
                 case "get api/admin/t_sys_rolemenu/getlist": return List("T_SYS_RoleMenu", q, null, Eq(q, "RoleID", "roleID"));
                 case "post api/admin/t_sys_rolemenu/": return Insert("T_SYS_RoleMenu", body, (row, added) =>
-                    db["T_SYS_Menu"].Rows.Any(r => Live(r) && S(r["ID"]) == S(row["MenuID"])) ? null : "No live menu " + S(row["MenuID"]));
+                    db["T_SYS_Menu"].Rows.Any(r => Live(r) && AsText(r["ID"]) == AsText(row["MenuID"])) ? null : "No live menu " + AsText(row["MenuID"]));
                 case "post api/admin/t_sys_rolemenu/physicaldelete": return RemoveByRole(body);
 
-                case "get api/admin/t_sys_user/": return List("T_SYS_User", q, UserNames, Kw(q, "LoginName", "FullName", "WorkNumber", "MobilePhone", "Email"), GenderFilter(q));
+                case "get api/admin/t_sys_user/": return List("T_SYS_User", q, UserNames, KeywordFilter(q, "LoginName", "FullName", "WorkNumber", "MobilePhone", "Email"), GenderFilter(q));
                 case "get api/admin/t_sys_user/{id}": return One("T_SYS_User", "ID", id);
                 case "get api/admin/t_sys_user/getbyguid": return One("T_SYS_User", "GUID", Arg(q, "guid"));
                 case "get api/admin/t_sys_user/checkisexist": return CheckIsExist(q);
@@ -251,10 +251,10 @@ namespace ApiServer
         /// <summary>The named column of the row of another table whose key column equals the value as text; "" when none.</summary>
         private string Name(string table, string keyColumn, JToken value, string column)
         {
-            var v = S(value);
+            var v = AsText(value);
             if (v.Length == 0) return "";
-            var row = db[table].Rows.FirstOrDefault(r => Same(S(r[keyColumn]), v));
-            return row == null ? "" : S(row[column]);
+            var row = db[table].Rows.FirstOrDefault(r => Same(AsText(r[keyColumn]), v));
+            return row == null ? "" : AsText(row[column]);
         }
 
         // ---------------------------------------------------------------- filters
@@ -264,24 +264,24 @@ namespace ApiServer
         {
             var v = Arg(q, arg);
             if (optional && v.Length == 0) return r => true;
-            return r => Same(S(r[column]), v);
+            return r => Same(AsText(r[column]), v);
         }
 
-        private static Func<JObject, bool> Kw(Dictionary<string, string> q, params string[] columns)
+        private static Func<JObject, bool> KeywordFilter(Dictionary<string, string> q, params string[] columns)
         {
             var kw = Arg(q, "keyWord");
             if (kw.Length == 0) return r => true;
-            return r => columns.Any(c => S(r[c]).IndexOf(kw, StringComparison.OrdinalIgnoreCase) >= 0);
+            return r => columns.Any(c => AsText(r[c]).IndexOf(kw, StringComparison.OrdinalIgnoreCase) >= 0);
         }
 
         private static Func<JObject, bool> GenderFilter(Dictionary<string, string> q)
         {
             var g = Arg(q, "gender");
             if (g.Length == 0 || g == "-1") return r => true;
-            return r => S(r["Gender"]) == g;
+            return r => AsText(r["Gender"]) == g;
         }
 
-        private static bool Live(JObject r) => S(r["DeleteFlag"]) != "1";
+        private static bool Live(JObject r) => AsText(r["DeleteFlag"]) != "1";
 
         // ---------------------------------------------------------------- reads
 
@@ -290,9 +290,9 @@ namespace ApiServer
         {
             var t = db[table];
             var flag = Arg(q, "deleteFlag");
-            IEnumerable<JObject> rows = t.Rows.Where(r => filters.All(f => f(r)) && (flag.Length == 0 ? Live(r) : flag == "-1" || S(r["DeleteFlag"]) == flag));
-            if (t.Columns.Contains("OrderBy")) rows = rows.OrderBy(r => N(r["OrderBy"])).ThenBy(r => N(r["ID"]));
-            else rows = rows.OrderBy(r => N(r["ID"]));
+            IEnumerable<JObject> rows = t.Rows.Where(r => filters.All(f => f(r)) && (flag.Length == 0 ? Live(r) : flag == "-1" || AsText(r["DeleteFlag"]) == flag));
+            if (t.Columns.Contains("OrderBy")) rows = rows.OrderBy(r => AsNumber(r["OrderBy"])).ThenBy(r => AsNumber(r["ID"]));
+            else rows = rows.OrderBy(r => AsNumber(r["ID"]));
             var all = rows.ToList();
             IEnumerable<JObject> page = all;
             if (int.TryParse(Arg(q, "pageIndex"), out var index) && int.TryParse(Arg(q, "pageSize"), out var size) && size > 0)
@@ -304,7 +304,7 @@ namespace ApiServer
         private JObject One(string table, string column, string value)
         {
             var t = db[table];
-            return Answer(true, "", t.Rows.Where(r => value.Length > 0 && Same(S(r[column]), value)).Take(1).Select(r => Shape(t, r, null)).ToList());
+            return Answer(true, "", t.Rows.Where(r => value.Length > 0 && Same(AsText(r[column]), value)).Take(1).Select(r => Shape(t, r, null)).ToList());
         }
 
         private JObject CheckIsExist(Dictionary<string, string> q)
@@ -313,7 +313,7 @@ namespace ApiServer
             if (flag != "1" && flag != "2") return Answer(false, "flag must be 1 or 2", null);
             var login = Arg(q, "loginName");
             var t = db["T_SYS_User"];
-            var rows = t.Rows.Where(r => Live(r) && Same(S(r["LoginName"]), login) && (flag == "1" || S(r["ID"]) != Arg(q, "userId")));
+            var rows = t.Rows.Where(r => Live(r) && Same(AsText(r["LoginName"]), login) && (flag == "1" || AsText(r["ID"]) != Arg(q, "userId")));
             return Answer(true, "", rows.Select(r => Shape(t, r, null)).ToList());
         }
 
@@ -323,13 +323,13 @@ namespace ApiServer
         private JObject Insert(string table, JArray body, Func<JObject, List<JObject>, string> clash = null)
         {
             var t = db[table];
-            long next = t.Rows.Select(r => N(r["ID"])).DefaultIfEmpty(0).Max() + 1;
+            long next = t.Rows.Select(r => AsNumber(r["ID"])).DefaultIfEmpty(0).Max() + 1;
             var added = new List<JObject>();
             foreach (JObject p in body)
             {
                 var row = Normalise(t, p, keepId: false);
                 row["ID"] = next++;
-                if (S(row["DeleteFlag"]).Length == 0) row["DeleteFlag"] = 0;
+                if (AsText(row["DeleteFlag"]).Length == 0) row["DeleteFlag"] = 0;
                 var error = clash?.Invoke(row, added);
                 if (error != null) return Answer(false, error, null);
                 added.Add(row);
@@ -345,10 +345,10 @@ namespace ApiServer
             error = null;
             foreach (JObject p in body)
             {
-                var id = N(Get(p, "ID"));
-                var guid = S(Get(p, "GUID"));
-                var row = id > 0 ? t.Rows.FirstOrDefault(r => N(r["ID"]) == id)
-                        : guid.Length > 0 ? t.Rows.FirstOrDefault(r => Same(S(r["GUID"]), guid)) : null;
+                var id = AsNumber(Get(p, "ID"));
+                var guid = AsText(Get(p, "GUID"));
+                var row = id > 0 ? t.Rows.FirstOrDefault(r => AsNumber(r["ID"]) == id)
+                        : guid.Length > 0 ? t.Rows.FirstOrDefault(r => Same(AsText(r["GUID"]), guid)) : null;
                 if (row == null) { error = "No such row: ID " + id + ", GUID " + guid; return null; }
                 found.Add(new KeyValuePair<JObject, JObject>(row, p));
             }
@@ -388,9 +388,9 @@ namespace ApiServer
         private JObject RemoveByRole(JArray body)
         {
             var t = db["T_SYS_RoleMenu"];
-            var roles = body.Select(p => S(Get((JObject)p, "RoleID"))).ToList();
+            var roles = body.Select(p => AsText(Get((JObject)p, "RoleID"))).ToList();
             if (roles.Any(r => r.Length == 0)) return Answer(false, "RoleID is required", null);
-            var removed = t.Rows.Where(r => roles.Contains(S(r["RoleID"]))).ToList();
+            var removed = t.Rows.Where(r => roles.Contains(AsText(r["RoleID"]))).ToList();
             t.Rows.RemoveAll(removed.Contains);
             return Answer(true, "", removed.Select(r => Shape(t, r, null)).ToList());
         }
@@ -399,10 +399,10 @@ namespace ApiServer
         private string MatchCentreClash(JObject row, List<JObject> pending)
         {
             var live = db["T_SYS_UserMatchCentre"].Rows.Where(Live).Concat(pending).ToList();
-            string user = S(row["UserID"]), module = S(row["SystemModuleID"]), centre = S(row["CentreUser"]);
-            if (live.Any(r => S(r["UserID"]) == user && S(r["SystemModuleID"]) == module))
+            string user = AsText(row["UserID"]), module = AsText(row["SystemModuleID"]), centre = AsText(row["CentreUser"]);
+            if (live.Any(r => AsText(r["UserID"]) == user && AsText(r["SystemModuleID"]) == module))
                 return "User " + user + " is already linked on platform " + module;
-            if (live.Any(r => S(r["SystemModuleID"]) == module && Same(S(r["CentreUser"]), centre)))
+            if (live.Any(r => AsText(r["SystemModuleID"]) == module && Same(AsText(r["CentreUser"]), centre)))
                 return "Centre account " + centre + " is already linked on platform " + module;
             return null;
         }
@@ -445,12 +445,12 @@ namespace ApiServer
         private static bool Same(string a, string b) => string.Equals(a, b, StringComparison.OrdinalIgnoreCase);
 
         /// <summary>A value as text ("" for null); numbers in invariant form.</summary>
-        private static string S(JToken t)
+        private static string AsText(JToken t)
         {
             if (t == null || t.Type == JTokenType.Null) return "";
             return t is JValue v ? Convert.ToString(v.Value, CultureInfo.InvariantCulture) : t.ToString(Formatting.None);
         }
 
-        private static long N(JToken t) => long.TryParse(S(t), NumberStyles.Integer, CultureInfo.InvariantCulture, out var n) ? n : 0;
+        private static long AsNumber(JToken t) => long.TryParse(AsText(t), NumberStyles.Integer, CultureInfo.InvariantCulture, out var n) ? n : 0;
     }
 }
