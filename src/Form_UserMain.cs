@@ -36,7 +36,7 @@ namespace HL_FristAidPlatform_SYS
             //绑定下拉菜单控件数据源
             BindData();
             // 对应账号可编辑控制
-            RereadOnly(true, false);
+            SetMatchCentreReadOnly(true, false);
             // 填充表格数据源
             RefreshGridList();
             // 焦点设置
@@ -293,7 +293,7 @@ namespace HL_FristAidPlatform_SYS
                     // Another user clears and locks the account editors, so a link opened for the
                     // previous user is not saved for this one.
                     long userId = PublicClass.ToInt64(grv_User.GetRowCellValue(rowHandle, "ID"), 0);
-                    if (userId != Cur_UserId) RereadOnly(true, true);
+                    if (userId != Cur_UserId) SetMatchCentreReadOnly(true, true);
                     Cur_UserId = userId;
                     // 列表绑定数据
                     BindList_MatchCentre(Cur_UserId);
@@ -320,7 +320,7 @@ namespace HL_FristAidPlatform_SYS
         private void btn_MatchCentre_Add_Click(object sender, EventArgs e)
         {
             // 对应账号可编辑控制
-            RereadOnly(false, true);
+            SetMatchCentreReadOnly(false, true);
             // Setting the detail table to null is what makes btn_MatchCentre_Save_Click treat the
             // next save as an add: it runs the duplicate check and posts to AddNotNullColumns with
             // a new GUID. Leaving the table from a previous row selected would turn the save into
@@ -337,7 +337,7 @@ namespace HL_FristAidPlatform_SYS
         {
             // 绑定对应账号详情
             BindDetail_MatchCentre();
-            RereadOnly(false, false);
+            SetMatchCentreReadOnly(false, false);
             btn_MatchCentre_Add.Enabled = false;
             btn_MatchCentre_Delete.Enabled = false;
         }
@@ -376,7 +376,7 @@ namespace HL_FristAidPlatform_SYS
                             XtraMessageBox.Show("删除对应账号成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             // After a delete, the editors are cleared and made read-only, so the
                             // removed link's data cannot be saved again by mistake.
-                            RereadOnly(true, true);
+                            SetMatchCentreReadOnly(true, true);
                             BindList_MatchCentre(Cur_UserId);
                         }
                         else
@@ -406,7 +406,7 @@ namespace HL_FristAidPlatform_SYS
                     return;
                 }
 
-                // "-1" stands for "nothing chosen". RereadOnly clears the lookup to "-1", and a
+                // "-1" stands for "nothing chosen". SetMatchCentreReadOnly clears the lookup to "-1", and a
                 // null EditValue also maps to "-1" through ToString, so both count as no platform
                 // selected.
                 string systemModuleId = PublicClass.ToString(lookUp_SystemModuleID.EditValue, "-1");
@@ -482,7 +482,7 @@ namespace HL_FristAidPlatform_SYS
                 if (result.Success)
                 {
                     XtraMessageBox.Show("保存对应账号成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    RereadOnly(true, true);
+                    SetMatchCentreReadOnly(true, true);
                     BindList_MatchCentre(Cur_UserId);
                     btn_MatchCentre_Delete.Enabled = true;
                     btn_MatchCentre_Add.Enabled = true;
@@ -546,7 +546,7 @@ namespace HL_FristAidPlatform_SYS
                 if (grv_MatchCentre.DataRowCount > 0)
                 {
                     // 对应账号可编辑控制
-                    RereadOnly(true, false);
+                    SetMatchCentreReadOnly(true, false);
 
                     int rowHandle = grv_MatchCentre.GetSelectedRows()[0];
                     string guid = PublicClass.ToString(grv_MatchCentre.GetRowCellValue(rowHandle, "GUID"), "");
@@ -618,7 +618,7 @@ namespace HL_FristAidPlatform_SYS
         /// </summary>
         /// <param name="readOnly">是否只读</param>
         /// <param name="isClear">是否清空数据</param>
-        private void RereadOnly(bool readOnly, bool isClear)
+        private void SetMatchCentreReadOnly(bool readOnly, bool isClear)
         {
             // readOnly applies to all three editors together. isClear is independent of it, so Add
             // opens empty editors that can be edited, and after a save or delete the editors are
