@@ -446,14 +446,13 @@ namespace HL_FristAidPlatform_SYS
                             saved = SaveRoleMenu(Cur_RoleID, Convert.ToInt64(keyId)) && saved;
                         }
                     }
+                    loading.HideMessage();
                     if (saved)
                     {
-                        loading.HideMessage();
                         DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("给角色【{0}】分配权限成功！", Cur_RoleName), "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                     else
                     {
-                        loading.HideMessage();
                         DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("给角色【{0}】分配权限失败，请稍后重试！", Cur_RoleName), "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
